@@ -1,0 +1,49 @@
+using CWClient;
+
+namespace CWTBMISO286
+{
+    /// <summary>
+    /// Pairs one machining feature with the ISO 286 PMI read from it, so matching can use the PMI's
+    /// diameter and designation and the run can reach the feature.
+    /// </summary>
+    public class CWFeatureISOPMIData
+    {
+        CWClient.CWSyvaLiaFeature m_Feature;
+        SWClient.CWISO286PMIData m_ISO286PMI;
+        public CWFeatureISOPMIData(CWSyvaLiaFeature objCWFeat, SWClient.CWISO286PMIData ISO286PMI)
+        {
+            m_Feature = objCWFeat;
+            m_ISO286PMI = ISO286PMI;
+        }
+        public double GetDiaMeter()
+        {            
+            return m_ISO286PMI.GetDiameter();
+        }
+        public string GetDesignation()
+        {
+            return m_ISO286PMI.GetDesignation();
+        }
+
+        public CWSyvaLiaFeature GetFeature()
+        {
+            return m_Feature;
+        }
+
+        internal int GetFeatureType()
+        {
+
+
+            int typ = m_Feature.GetFeatureType();
+            int stp = m_Feature.GetFeatureSubType();
+            int shp = m_Feature.GetFeatureShapeType();
+            int capmid = m_Feature.GetFeatureCatalogType();
+            // Feature type, subtype, shape and catalog type together resolve to one feature index;
+            // the int returned is compared against CWISO286Feature's own index.
+            CWFeatureDefinition objCWFeatDef = new CWFeatureDefinition(typ,stp,shp,capmid);
+            
+            int enumFeatureIndex = (int)objCWFeatDef.GetFeatureIndex();
+            return enumFeatureIndex;
+
+        }
+    }
+}

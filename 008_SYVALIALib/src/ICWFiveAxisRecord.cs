@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SYVALIALib
+{
+  /// <summary>
+  /// TypeLibType 4160 marks the interface as dispatchable and OLE-automation compatible, so every
+  /// call is routed by DispId rather than by vtable slot.
+  /// </summary>
+  [ComImport, TypeLibType((short) 4160), Guid("7DFE2D39-8DB5-4F12-9923-8EECBF526C20")]
+  public interface ICWFiveAxisRecord
+  {
+    [DispId(1)]
+    void GetFiveAxisRecord(out double dmx, out double dmy, out double dmz, out double dpx, out double dpy, out double dpz, out double dox, out double doy, out double doz, out double ra, out double rb, out double df);
+  }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SYVALIALib
+{
+    /// <summary>
+    /// Rectangular boss profile; width comes before length in the argument order.
+    /// </summary>
+    [Guid("7532C715-3BC4-11D6-A9AF-00062999E55F")]
+    [TypeLibType(4160)]
+    [ComImport]
+    public interface ICWProfileBossRectFeat
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetBasicParameters([In] int iSubType, [In] int ilTechDBId, [In] double iWidth, [In] double iLength, [In] double iCornerRadius);
+    }
+}
