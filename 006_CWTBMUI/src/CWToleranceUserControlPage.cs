@@ -7,7 +7,7 @@ using System.Resources;
 using System.Windows.Forms;
 using CWTBMUtils;
 using CWTBMTolerance;
-using CWISO286;
+using CWTBMISO286;
 using CWTBMUI;
 
 namespace CWTBMUI

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.IO;
 using Microsoft.Win32;
 using System.Diagnostics;
-using CWTBMUI.TBM.Properties;
+using CWTBMUI.Properties;
 using SolidWorksCAMAddIn;
 
 namespace CWTBMUI.SyvaLiaTBMUtils

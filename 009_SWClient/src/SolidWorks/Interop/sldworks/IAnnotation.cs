@@ -5,7 +5,6 @@ namespace SolidWorks.Interop.sldworks
 {
 	[Guid("83A33DA9-27C5-11CE-BFD4-00400513BB57")]
 	[ComImport]
-	[TypeIdentifier]
 	public interface IAnnotation
 	{
 		/// <summary>

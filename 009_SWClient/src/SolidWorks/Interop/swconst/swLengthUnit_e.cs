@@ -7,7 +7,6 @@ namespace SolidWorks.Interop.swconst
 	/// Length unit codes, numbered 0 through 10.
 	/// </summary>
 	[Guid("99284D1F-C3ED-4DAF-8C18-05B2BFF3EDED")]
-	[TypeIdentifier("4687F359-55D0-4CD3-B6CF-2EB42C11F989", "SolidWorks.Interop.swconst.swLengthUnit_e")]
 	public enum swLengthUnit_e
 	{
 		swMM = 0,

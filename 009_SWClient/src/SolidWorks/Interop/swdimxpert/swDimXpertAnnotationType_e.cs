@@ -8,7 +8,6 @@ namespace SolidWorks.Interop.swdimxpert
 	/// tolerances are in the 200s; only some 100s codes pass the support check.
 	/// </summary>
 	[Guid("682BC8A4-6401-4CAB-8832-1261227244F1")]
-	[TypeIdentifier("582D0D5B-FF58-42CD-8968-A8A001A52454", "SolidWorks.Interop.swdimxpert.swDimXpertAnnotationType_e")]
 	public enum swDimXpertAnnotationType_e
 	{
 		swDimXpertAnnotationType_unknown = 0,

@@ -8,7 +8,6 @@ namespace SolidWorks.Interop.swdimxpert
 	/// values to be read.
 	/// </summary>
 	[Guid("682BC8A4-6401-4CAB-8832-1261227244FB")]
-	[TypeIdentifier("582D0D5B-FF58-42CD-8968-A8A001A52454", "SolidWorks.Interop.swdimxpert.swDimXpertDimensionToleranceType_e")]
 	public enum swDimXpertDimensionToleranceType_e
 	{
 		swDimXpertDimensionToleranceType_unknown = 0,

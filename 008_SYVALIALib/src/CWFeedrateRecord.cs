@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SYVALIALib
+{
+    [ComImport]
+    [Guid("9FE14E3E-BB5E-F3C4-50D5-01A79E39C976")]
+    [CoClass(typeof(CWFeedrateRecordClass))]
+    public interface CWFeedrateRecord : ICWFeedrateRecord
+    {
+    }
+}

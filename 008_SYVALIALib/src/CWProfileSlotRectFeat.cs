@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SYVALIALib
+{
+    [ComImport]
+    [Guid("7532C728-3BC4-11D6-A9AF-00062999E55F")]
+    [CoClass(typeof(CWProfileSlotRectFeatClass))]
+    public interface CWProfileSlotRectFeat : ICWProfileSlotRectFeat
+    {
+    }
+}

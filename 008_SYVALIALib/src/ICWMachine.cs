@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SYVALIALib
+{
+    [TypeLibType((short)4160)]
+    [Guid("55C8251A-C609-E3C7-64D3-DD63CD9E2A8E")]
+    [ComImport]
+    public interface ICWMachine
+    {
+    }
+}
