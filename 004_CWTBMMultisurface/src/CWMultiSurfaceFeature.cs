@@ -26,7 +26,7 @@ namespace CWTBMMultisurface
         CWSyvaLiaTBMManager objTBMManager = CWSyvaLiaTBMManager.GetInstance();
          // The default comes from the manager singleton at construction and is not refreshed
          // later.
-         m_strDefaultStrategy = objTBMManager.GetFeatureDefaultStrategy( FeatureIndex_e.eMACH_FEATA_MULTISURFACE1);
+         m_strDefaultStrategy = objTBMManager.GetFeatureDefaultStrategy( FeatureIndex_e.CW_MULTISURFACE_FEATURE);
       }//<--End method-->
 
       public CWMultiSurfaceFeature(CWMultiSurfaceFeature objMSFeature)
@@ -91,13 +91,13 @@ namespace CWTBMMultisurface
       public void GetStrategyList(ref StringCollection strStrategyCollection)
       {
         CWSyvaLiaTBMManager objTBMManager = CWSyvaLiaTBMManager.GetInstance();
-        objTBMManager.GetAllFeatureStrategies(FeatureIndex_e.eMACH_FEATA_MULTISURFACE1, strStrategyCollection);
+        objTBMManager.GetAllFeatureStrategies(FeatureIndex_e.CW_MULTISURFACE_FEATURE, strStrategyCollection);
       }//<--End method-->
 
       public string GetDefaultStrategy()
        {
         CWSyvaLiaTBMManager objTBMManager = CWSyvaLiaTBMManager.GetInstance();
-         string strDefaultStrategy = objTBMManager.GetFeatureDefaultStrategy(FeatureIndex_e.eMACH_FEATA_MULTISURFACE1);
+         string strDefaultStrategy = objTBMManager.GetFeatureDefaultStrategy(FeatureIndex_e.CW_MULTISURFACE_FEATURE);
 
          return strDefaultStrategy; 
        }//<--End method-->

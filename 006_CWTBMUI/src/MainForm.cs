@@ -84,6 +84,8 @@ namespace CWTBMUI
                 // In settings mode the Run tab is removed. The OK and Close buttons therefore stay
                 // visible, because SelectedIndexChanged returns early outside run mode.
                 m_MainFormTabControl.Controls.Remove(m_RunTabPage);
+                // Mono keeps the page that takes the removed selected page's place hidden.
+                m_MainFormTabControl.SelectedTab.Show();
             }
             else
             {
@@ -280,8 +282,8 @@ namespace CWTBMUI
         /// <summary>
         /// Runs the chosen steps in a fixed order. Feature recognition comes first, so the
         /// tolerance and ISO lists are refreshed from newly recognized features. Next come
-        /// multisurface, tolerance and ISO 286. Operation plan, sorting and toolpath run last, in
-        /// that order.
+        /// multisurface, tolerance and ISO 286. Operation plan, machine to mean, sorting and toolpath
+        /// run last, in that order.
         /// </summary>
         private void Run()
         {
@@ -338,6 +340,14 @@ namespace CWTBMUI
             {
                 if (DoGOP)
                     m_CWUtilsMngr.ActiveDocGOP();
+                // Machine to mean edits the finish operations, so it follows the operation plan.
+                if (DoMachine2Mean)
+                {
+                    if (m_CWUtilsMngr.GetIsDocUnitMetric())
+                        m_ToleranceUserControlPageMM.ProcessMachineToMean();
+                    else
+                        m_ToleranceUserControlPageINCH.ProcessMachineToMean();
+                }
                 if (bIsSort)
                     m_CWUtilsMngr.ActiveDocSortOperations();
                 if (DoGTP)

@@ -23,6 +23,10 @@ namespace SYVALIALib
         public virtual extern object IGetToolcrib();
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object IGetEnumSetups();
+        public virtual extern int MachType { get; }
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object CreateSortOperationsLogicInstance();
+        public virtual extern void SortOperations([In] CWSortOperationsOn_e eSortOn);
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object IGetEnumOpSetups();
         [return: MarshalAs(UnmanagedType.IDispatch)]

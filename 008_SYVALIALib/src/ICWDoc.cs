@@ -8,5 +8,10 @@ namespace SYVALIALib
     [ComImport]
     public interface ICWDoc
     {
+        [DispId(1)]
+        int GetDocType();
+
+        [DispId(2)]
+        void UpdateSyvaLiaTreeViews();
     }
 }

@@ -8,5 +8,8 @@ namespace SYVALIALib
     [ComImport]
     public interface ICWFeatureFactory
     {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object CreateMillFeature([In] ref double iAxis, [In] int iVolType, [In] int iVolFeatType);
     }
 }

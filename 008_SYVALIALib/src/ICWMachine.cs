@@ -8,5 +8,21 @@ namespace SYVALIALib
     [ComImport]
     public interface ICWMachine
     {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object IGetEnumSetups();
+
+        /// <summary>
+        /// A CW_MACHINE_TYPES_e value.
+        /// </summary>
+        [DispId(2)]
+        int MachType { get; }
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object CreateSortOperationsLogicInstance();
+
+        [DispId(4)]
+        void SortOperations([In] CWSortOperationsOn_e eSortOn);
     }
 }

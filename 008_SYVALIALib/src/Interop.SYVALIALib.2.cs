@@ -71,7 +71,9 @@ namespace SYVALIALib
         CW_FEAT_CURVE,
         CW_FEAT_PERIMETER_PERIPHERY,
         CW_FEAT_PERIMETER_BOSS,
-        CW_FEAT_UNKNOWN
+        CW_FEAT_UNKNOWN,
+        // The surface-finish (multisurface) catalog, added after UNKNOWN so that UNKNOWN stays 23.
+        CW_FEAT_SRF_FINISH
     }
 
     /// <summary>
@@ -81,6 +83,15 @@ namespace SYVALIALib
     [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None), global::System.Runtime.InteropServices.Guid("682686E8-3685-11D6-A9AA-00062999E55F")]
     public class CWFeatureClass : ICWFeature, CWFeature
     {
+        [global::System.Runtime.InteropServices.DispId(23)]
+        public virtual extern string FeatureName { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][param: global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [global::System.Runtime.InteropServices.DispId(24)]
+        public virtual extern int FeatType { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [global::System.Runtime.InteropServices.DispId(25)]
+        public virtual extern bool Suppressed { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
         /// <summary>
         /// The preference is passed as a plain int, so any integer reaches the server unchecked on
         /// the managed side.

@@ -39,7 +39,7 @@ namespace CWTBMUI.SyvaLiaTBMUtils
             // with it.
             WindowHandle LocalWindow = new WindowHandle(hWnd.ToInt32());
 
-            m_objMainForm.Show(LocalWindow);
+            ShowMainForm(LocalWindow);
         }
 
         public void LaunchTBM_SettingsForm()
@@ -53,7 +53,19 @@ namespace CWTBMUI.SyvaLiaTBMUtils
             IntPtr hWnd = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
             WindowHandle LocalWindow = new WindowHandle(hWnd.ToInt32());
 
-            m_objMainForm.Show(LocalWindow); 
+            ShowMainForm(LocalWindow);
+        }
+
+        /// <summary>
+        /// Without a host main window (handle 0) the form is shown unowned: Mono's Show(owner)
+        /// accepts only owners that are its own windows and fails on any other handle.
+        /// </summary>
+        private void ShowMainForm(WindowHandle LocalWindow)
+        {
+            if (LocalWindow.Handle == IntPtr.Zero)
+                m_objMainForm.Show();
+            else
+                m_objMainForm.Show(LocalWindow);
         }
 
         public void LaunchTBM_AboutSyvaLiaTBM()

@@ -138,5 +138,10 @@ namespace SWClient
 
             return bIsISO286PMIDataSupported;
         }
+
+        private int GetDimXpertAnnotations(ref object[] vDxAnnotations)
+        {
+            return CWSolidWorksTBMManager.GetDimXpertAnnotations(ref vDxAnnotations);
+        }
     }
 }

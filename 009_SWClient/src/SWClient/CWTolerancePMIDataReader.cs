@@ -406,6 +406,11 @@ namespace SWClient
             vAnnotations = (object[])oModelDocExt.GetAnnotations();
             return iAnno;
         }
+
+        private int GetDimXpertAnnotations(ref object[] vDxAnnotations)
+        {
+            return CWSolidWorksTBMManager.GetDimXpertAnnotations(ref vDxAnnotations);
+        }
     }
 
     /// <summary>

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SolidWorks.Interop.sldworks
+{
+	[Guid("83A33D26-27C5-11CE-BFD4-00400513BB57")]
+	[ComImport]
+	public interface Face
+	{
+	}
+}
