@@ -90,13 +90,13 @@ namespace CWTBMUI
             // labels
             // 
             m_DesignationLabel.Location = new System.Drawing.Point(12, 15);
-            m_DesignationLabel.Size = new System.Drawing.Size(90, 13);
+            m_DesignationLabel.AutoSize = true;
             m_DesignationLabel.Text = "Designation";
             m_SizeRangeLabel.Location = new System.Drawing.Point(12, 45);
-            m_SizeRangeLabel.Size = new System.Drawing.Size(90, 13);
+            m_SizeRangeLabel.AutoSize = true;
             m_SizeRangeLabel.Text = "Size range";
             m_StrategyLabel.Location = new System.Drawing.Point(12, 75);
-            m_StrategyLabel.Size = new System.Drawing.Size(90, 13);
+            m_StrategyLabel.AutoSize = true;
             m_StrategyLabel.Text = "Strategy";
             // 
             // m_DesignationCombo

@@ -53,14 +53,10 @@ namespace TBMHost
             if (args[0] == "closed" && objOpenUI.LaunchTBM_IsMainFormEnable())
             {
                 // The document closes once the dialog is up; the CAD host tells the add-in.
-                EventHandler onIdle = null;
-                onIdle = (sender, e) =>
-                {
-                    Application.Idle -= onIdle;
-                    objCadApp.ActivePart = null;
-                    Type.GetType("CWTBMUI.SyvaLiaTBMUtils.TBMUtility, CWTBMUI").GetMethod("OnClosedDocument").Invoke(null, null);
-                };
-                Application.Idle += onIdle;
+                Application.DoEvents();
+                objCadApp.ActivePart = null;
+                Type.GetType("CWTBMUI.SyvaLiaTBMUtils.TBMUtility, CWTBMUI").GetMethod("OnClosedDocument").Invoke(null, null);
+                Console.WriteLine("Document closed; dialog open: " + objOpenUI.LaunchTBM_IsMainFormEnable());
             }
 
             while (objOpenUI.LaunchTBM_IsMainFormEnable())
