@@ -63,9 +63,11 @@ namespace CWTBMUI
 
         private void InitializePageControls()
         {
-            InitializeFeatureListCtrl();
-
+            // The condition list is set up first: filling the feature list selects its first row,
+            // which fills the condition list, and setting it up afterwards would clear it again.
             InitializeFeatureConditionListCtrl();
+
+            InitializeFeatureListCtrl();
         }
 
         private void InitializeFeatureListCtrl()
@@ -347,6 +349,11 @@ namespace CWTBMUI
             ToolTip ButtonToolTip = new ToolTip();
             ButtonToolTip.SetToolTip(this.m_RecognizeFeaturesBtn, Properties.Resources.CW_EXTRACT_MACHINABBLE_FEATURES);
             ButtonToolTip.SetToolTip(this.m_EditConditionBtn, Properties.Resources.CW_EDIT_TOLERANCE_RANGE);
+
+            // Mono raises no ItemSelectionChanged for the first row, selected before the list had
+            // a handle, so the conditions of that feature are listed here.
+            if (m_FeaturesListViewCtrl.Items.Count != 0)
+                FillFeatureeConditionListCtrlRows((CWToleranceFeature)m_FeaturesListViewCtrl.Items[0].Tag);
         }
 
         private void m_FeaturesListViewCtrl_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
