@@ -466,34 +466,36 @@ namespace CWTBMUI
 
         private void ShowHelp()
         {
+            // The topic is passed as the keyword: that overload opens the topic as the
+            // navigator one does, and it is the one that Mono's help hands to its viewer.
             // Each tab caption maps to a help topic. Run mode and settings mode use different
             // topic folders, and the mm and inch tolerance tabs share one topic. A caption that
             // matches no topic opens no help.
             if (m_eTBM_Current_Mode == SyvaLiaTBMUtils.TBMAutomationMode.TBM_MODE_RUN)
             {
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("Run"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Run_Dialog_Box/Run_Tab_of_TBM_Run_Dialog_Box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Run_Dialog_Box/Run_Tab_of_TBM_Run_Dialog_Box.htm");
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("Tolerance Range ( mm )"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Run_Dialog_Box/Tolerance_Range_tab_of_TBM_Run_Dialog_Box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Run_Dialog_Box/Tolerance_Range_tab_of_TBM_Run_Dialog_Box.htm");
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("Tolerance Range ( inch )"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Run_Dialog_Box/Tolerance_Range_tab_of_TBM_Run_Dialog_Box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Run_Dialog_Box/Tolerance_Range_tab_of_TBM_Run_Dialog_Box.htm");
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("ISO 286"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Run_Dialog_Box/ISO_286_tab_of_TBM_Run_Dialog_Box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Run_Dialog_Box/ISO_286_tab_of_TBM_Run_Dialog_Box.htm");
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("Multisurface Features"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Run_Dialog_Box/Multisurface_Features_tab_of_TBM_Run_Dialog_Box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Run_Dialog_Box/Multisurface_Features_tab_of_TBM_Run_Dialog_Box.htm");
             }
 
             if (m_eTBM_Current_Mode == SyvaLiaTBMUtils.TBMAutomationMode.TBM_MODE_SETTINGS)
             {
                
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("Tolerance Range ( mm )"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Settings_Dialog_Box/Tolerance_Range_Tab_of_TBM_Settings_Dialog_box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Settings_Dialog_Box/Tolerance_Range_Tab_of_TBM_Settings_Dialog_box.htm");
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("Tolerance Range ( inch )"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Settings_Dialog_Box/Tolerance_Range_Tab_of_TBM_Settings_Dialog_box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Settings_Dialog_Box/Tolerance_Range_Tab_of_TBM_Settings_Dialog_box.htm");
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("ISO 286"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Settings_Dialog_Box/ISO_286_tab_of_TBM_Setings_Dialog_Box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Settings_Dialog_Box/ISO_286_tab_of_TBM_Setings_Dialog_Box.htm");
                 if (this.m_MainFormTabControl.SelectedTab.Text.Equals("Multisurface Features"))
-                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, HelpNavigator.Topic, @"TBM-Settings_Dialog_Box/Multisurface_Features_tab_of_TBM_Settings_Dialog_Box.htm");
+                    Help.ShowHelp(this, this.helpProvider1.HelpNamespace, @"TBM-Settings_Dialog_Box/Multisurface_Features_tab_of_TBM_Settings_Dialog_Box.htm");
 
             }
         }

@@ -80,7 +80,9 @@ namespace CWTBMUI.SyvaLiaTBMUtils
             string strExecutingPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             string strTBMHelp = strExecutingPath + @"\\TBM.chm";
 
-            Process.Start(strTBMHelp);
+            // Opened through the help viewer rather than Process.Start, which under Mono cannot
+            // start a document by its file type.
+            Help.ShowHelp(null, strTBMHelp);
         }
 
         private string GetBaseTBMPathFromRegistry()
