@@ -236,6 +236,54 @@ namespace CWTBMUI.Tests
         }
 
         [Fact]
+        public void IsoConditionDialogAddsAConditionToTheSelectedFeature()
+        {
+            // The strategies come from the CAM add-in.
+            StandIns.Recognize("unit mm");
+            Dialogs.Settings(objForm =>
+            {
+                TabPage objPage = Dialogs.Find<TabPage>(objForm, "m_ISO286TabPage");
+                Dialogs.Find<TabControl>(objForm, "m_MainFormTabControl").SelectedTab = objPage;
+                ListView objConditions = Dialogs.Find<ListView>(objPage, "isoFeatureConditionsListView");
+                int nConditions = objConditions.Items.Count;
+
+                // The page reopens the dialog after each OK: the first adds a condition, the
+                // second, answered from a timer of its own, is cancelled.
+                int nDialogs = 0;
+                string strStrategy = null;
+                using (Timer objCancelTimer = new Timer { Interval = 50 })
+                {
+                    Dialogs.Answer(Dialogs.Find<Button>(objPage, "EditButton").PerformClick, objDialog =>
+                    {
+                        nDialogs++;
+                        objCancelTimer.Tick += (sender, e) =>
+                        {
+                            Form objNext = Application.OpenForms.Cast<Form>().FirstOrDefault(objOpen => objOpen.Name != "MainForm" && objOpen != objDialog);
+                            if (objNext != null)
+                            {
+                                objCancelTimer.Stop();
+                                nDialogs++;
+                                Dialogs.Find<Button>(objNext, "m_CancelBtn").PerformClick();
+                            }
+                        };
+                        objCancelTimer.Start();
+                        Dialogs.Find<ComboBox>(objDialog, "m_DesignationCombo").SelectedIndex = 0;
+                        Dialogs.Find<ComboBox>(objDialog, "m_SizeRangeCombo").SelectedIndex = 0;
+                        ComboBox objStrategy = Dialogs.Find<ComboBox>(objDialog, "m_StrategyCombo");
+                        objStrategy.SelectedIndex = objStrategy.Items.Count - 1;
+                        strStrategy = objStrategy.Text;
+                        Dialogs.Find<Button>(objDialog, "m_OKBtn").PerformClick();
+                    });
+                }
+
+                Assert.Equal(2, nDialogs);
+                objConditions = Dialogs.Find<ListView>(objPage, "isoFeatureConditionsListView");
+                Assert.Equal(nConditions + 1, objConditions.Items.Count);
+                Assert.Contains(objConditions.Items.Cast<ListViewItem>(), objItem => objItem.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(objSub => objSub.Text == strStrategy));
+            });
+        }
+
+        [Fact]
         public void RangeDialogListFeedsTheToleranceConditions()
         {
             Dialogs.Settings(objForm =>
