@@ -142,9 +142,9 @@ namespace CWTBMUI.Tests
                     + "Multi Surface Feature2_SurfFinish_0.8-1.6 Flat Area S2=65280, Multi Surface Feature3_SurfFinish_1.6-6.3 Area Clearance S3=65535",
                     string.Join(", ", objSetup.Features.Select(objFeature => objFeature.FeatureName + " " + objFeature.Strategy
                         + string.Concat(objFeature.Walls.Cast<CadFace>().Where(objFace => objFace.Color != null).Select(objFace => " " + objFace.Name + "=" + objFace.Color)))));
-                // The plan, machined to the pocket's mean, sorted, every operation with a toolpath.
+                // The plan, sorted, every operation with a toolpath.
                 Assert.Equal("Area Clearance1, Center Drill1, Center Drill2, Center Drill3, Drill1, Drill2, Drill3, Bore1, Ream1, Ream2, Z Level1, "
-                    + "Contour Mill1_TolMean_-0.002, Contour Mill2, Flat Area1", string.Join(", ", objSetup.Operations.Select(objOper => objOper.OperationName)));
+                    + "Contour Mill1, Contour Mill2, Flat Area1", string.Join(", ", objSetup.Operations.Select(objOper => objOper.OperationName)));
                 Assert.True(objSetup.Operations.All(objOper => objOper.HasToolpath));
                 Assert.Equal("1", objRunSettings.IniReadValue("Setting", "COLOR"));
             });

@@ -282,8 +282,8 @@ namespace CWTBMUI
         /// <summary>
         /// Runs the chosen steps in a fixed order. Feature recognition comes first, so the
         /// tolerance and ISO lists are refreshed from newly recognized features. Next come
-        /// multisurface, tolerance and ISO 286. Operation plan, machine to mean, sorting and toolpath
-        /// run last, in that order.
+        /// multisurface, tolerance and ISO 286. Operation plan, sorting and toolpath run last, in
+        /// that order.
         /// </summary>
         private void Run()
         {
@@ -340,14 +340,6 @@ namespace CWTBMUI
             {
                 if (DoGOP)
                     m_CWUtilsMngr.ActiveDocGOP();
-                // Machine to mean edits the finish operations, so it follows the operation plan.
-                if (DoMachine2Mean)
-                {
-                    if (m_CWUtilsMngr.GetIsDocUnitMetric())
-                        m_ToleranceUserControlPageMM.ProcessMachineToMean();
-                    else
-                        m_ToleranceUserControlPageINCH.ProcessMachineToMean();
-                }
                 if (bIsSort)
                     m_CWUtilsMngr.ActiveDocSortOperations();
                 if (DoGTP)
