@@ -428,7 +428,7 @@ namespace CWClient
                 if (eOperType == CWBaseOperationTypes_e.CW_MILL_CONTOUR)
                 {
                     CWMillOperation objMillOper = (CWMillOperation)objOper;
-                    CWOperationsCatalog eCatalogTyp = (CWOperationsCatalog)objMillOper.OpernType;
+                    CWOperationsCatalog eCatalogTyp = (CWOperationsCatalog)objMillOper.CatalogType;
                     if (CWOperationsCatalog.CWOPER_FINISH_MILL == eCatalogTyp)
                     {
                         olistFinishOpers.Add(objOper);

@@ -12,6 +12,6 @@ namespace SYVALIALib
         /// The operation's catalog entry (CWOperationsCatalog), not its base type.
         /// </summary>
         [DispId(1)]
-        int OpernType { get; }
+        int CatalogType { get; }
     }
 }

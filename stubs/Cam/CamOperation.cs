@@ -18,7 +18,7 @@ namespace TBMHost.Cam
 
         public CWBaseOperationTypes_e OpernType => CamTechnology.GetOperationType(Catalog);
 
-        int CWMillOperation.OpernType => (int)Catalog;
+        int CWMillOperation.CatalogType => (int)Catalog;
 
         public bool Suppressed { get; set; }
 
