@@ -131,6 +131,9 @@ namespace CWTBMUI.Tests
                 "Strategy=Bore", "LowerSize=6", "UpperSize=10", "Designation=H7", "LowerTolaranceRange=0", "UpperTolaranceRange=0.015" });
             CWISO286Manager objManager = new CWISO286Manager();
 
+            // Read twice, as when the settings are opened again: nothing is held twice.
+            objManager.UpdateTBMFeatureCatalogList();
+            objManager.ReadSettingsIniFile(strPath);
             objManager.UpdateTBMFeatureCatalogList();
             objManager.ReadSettingsIniFile(strPath);
             objManager.UpdateMissingsConditionsListInSettingsFeature();

@@ -336,8 +336,9 @@ namespace CWTBMISO286
                         objNewISOCondition = objISO286Cond.Clone();
                         objNewISOCondition.SetStrategy(istrStrategy);
                         // Removing inside the index loop shifts later items down by one, so the
-                        // item after a removed one is not examined in this pass.
+                        // index steps back to examine the item that took its place.
                         m_ISO286MissingConditionsList.Remove(objISO286Cond);
+                        i--;
                     }
                 }
             }

@@ -13,8 +13,8 @@ namespace CWTBMISO286
     {
         #region Members
         /// <summary>
-        /// Catalog rules read from the catalog file, grouped by feature definition. Conditions are
-        /// only ever appended here, so repeated reads add them again.
+        /// Catalog rules read from the catalog file, grouped by feature definition. Each read of the
+        /// file starts it again.
         /// </summary>
         private List<CWISO286Feature> m_ISO286FeatureCatalogueList;
         /// <summary>
@@ -208,6 +208,8 @@ namespace CWTBMISO286
             {
                 return;
             }
+            // A second read replaces the rules, so they are not held twice.
+            m_ISO286FeatureCatalogueList.Clear();
 
             StringCollection objSectionsCollection = new StringCollection();
             objSectionsCollection.AddRange(objIniFile.getSections());
@@ -330,6 +332,10 @@ namespace CWTBMISO286
         public void ReadSettingsIniFile(string strINIFileName)
         {
             CWTBMFileHandling.IniFile objIniFile = new IniFile(strINIFileName);
+            // A second read starts again from the default entries, so the file's conditions are
+            // not appended twice.
+            m_ISO286FeatureSettingsList.Clear();
+            InitDefaultSettingList();
             // Must run before the sections are read, because ReadSettingsFeatureConditions
             // branches on m_dINIFileVersion.
             FindFileVersion(ref objIniFile);
