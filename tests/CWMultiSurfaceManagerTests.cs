@@ -50,6 +50,7 @@ namespace CWTBMUI.Tests
             objManager.UpdateTBMFeatureRunList(bAddSettingDataInRun);
 
             Assert.Equal(strRunList, Describe(objManager.GetMSRunFeature()));
+            Assert.Null(new CWMultiSurfaceFeature().FindMatchingCondition(0.4));
         }
 
         [Fact]
@@ -85,6 +86,8 @@ namespace CWTBMUI.Tests
         {
             StandIns.KeepingIni("MultiSurfaceFeature_StrategyCondition.ini", () =>
             {
+                // Settings never read are not written, and the file keeps them.
+                Assert.False(new CWMultiSurfaceManager().WriteIniFile());
                 StandIns.Recognize(PART);
                 CWMultiSurfaceManager objManager = ReadSettings();
                 List<CWMultiSurfaceCondition> listConditions = new List<CWMultiSurfaceCondition>();

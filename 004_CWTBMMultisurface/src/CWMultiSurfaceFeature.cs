@@ -220,6 +220,7 @@ namespace CWTBMMultisurface
       /// </summary>
       public CWMultiSurfaceCondition FindMatchingCondition(double dRoughness)
       {
+          if (m_MSConditionList == null) { return null; }
           foreach (CWMultiSurfaceCondition objMSCondition in m_MSConditionList) {
               if (objMSCondition != null && objMSCondition.IsInRange(dRoughness)) {
                   return objMSCondition.Clone();

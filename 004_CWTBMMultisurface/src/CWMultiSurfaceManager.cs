@@ -231,13 +231,13 @@ namespace CWTBMMultisurface
        public bool WriteIniFile()
        {
            IniFile objIniFile = new IniFile(m_strMSSettingConditionINI);
+          // Settings that were never read are not written, so the file keeps what it holds.
+          if (m_MultiSurfaceSettingFeature == null) { return false; }
 
           //Remove data from IniFile if present
           RemoveStrategyData(objIniFile);
 
           List<CWMultiSurfaceCondition> MSSettingConditionList = new List<CWMultiSurfaceCondition>();
-          // This throws if the settings were never read, because the settings feature is still
-          // null.
           m_MultiSurfaceSettingFeature.GetMSConditionList(ref MSSettingConditionList);
           if(MSSettingConditionList == null) { return false; }
            WriteFileInformation (ref objIniFile);
