@@ -9,8 +9,8 @@ namespace CWTBMUI.Tests
 {
     public class CWToleranceRangeManagerTests
     {
-        // Manual dimensions: tolerances in meters, read as mm. Pocket: range 0.016, mean -0.002;
-        // boss: range 0.016, mean 0; Hole1: range 0.03, mean 0.0075; Hole2: range 0.5, in no band.
+        // Manual dimensions: tolerances in meters, read as mm. Pocket: range 0.016, mean -0.004;
+        // boss: range 0.016, mean 0; Hole1: range 0.03, mean 0.015; Hole2: range 0.5, in no band.
         static readonly string[] PART = { "unit mm", "face P1", "face B1", "face H1", "face H2",
             "dim type=Linear max=0.000004 min=-0.000012 on=P1",
             "dim type=Diameter max=0.000008 min=-0.000008 on=B1",
@@ -59,7 +59,7 @@ namespace CWTBMUI.Tests
 
             // Undersize for the pocket, nominal for the boss, oversize for Hole1; Hole2 keeps its own.
             Assert.Equal("Finish Finish Ream Drill", StandIns.Strategies("Pocket1", "Boss1", "Hole1", "Hole2"));
-            Assert.Equal(0.002 / objManager.GetConvFactor(), StandIns.Feature("Pocket1").Operations.Single().SideAllow, 9);
+            Assert.Equal(0.004 / objManager.GetConvFactor(), StandIns.Feature("Pocket1").Operations.Single().SideAllow, 9);
             Assert.Equal(0, StandIns.Feature("Boss1").Operations.Single().SideAllow);
         }
 
@@ -72,6 +72,12 @@ namespace CWTBMUI.Tests
                 List<CWToleranceCondition> listConditions = new List<CWToleranceCondition>();
                 objManager.GetToleranceSettingFeatures()[0].GetListofToleranceConditions(ref listConditions);
                 listConditions[0].SetStrategy("Bore", "Ream", "Drill");
+                // A condition made without a strategy takes one as well.
+                CWToleranceCondition objNewCondition = new CWToleranceCondition();
+                objNewCondition.SetStrategy("Bore", "Ream", "Drill");
+                string strUnder = "", strNominal = "", strOver = "";
+                objNewCondition.GetStrategyNames(ref strUnder, ref strNominal, ref strOver);
+                Assert.Equal("Bore/Ream/Drill", strUnder + "/" + strNominal + "/" + strOver);
 
                 objManager.WriteIniFile();
                 CWToleranceRangeManager objReread = ReadSettings(false);

@@ -75,7 +75,8 @@ namespace CWTBMTolerance
         /// <param name="dConversionFactor"></param>
         internal void ProcessMachineToMean(double dConversionFactor)
         {
-            if (null == m_TolerancePMIData)
+            // A pair without a feature is skipped, as in the strategy update.
+            if (null == m_TolerancePMIData || null == m_Feature)
             {
                 return;
             }

@@ -30,8 +30,12 @@ namespace CWTBMTolerance
 
         public void SetStrategy(string strUnderSizedStrategy, string strNominalStrategy, string strOverSizedStrategy)
         {
-            // Throws when the condition was built with the default constructor, because that
-            // leaves the strategy null.
+            // A condition built with the default constructor has no strategy yet and gets one here.
+            if (null == m_SettingStrategy)
+            {
+                m_SettingStrategy = new CWStrategy(strUnderSizedStrategy, strNominalStrategy, strOverSizedStrategy);
+                return;
+            }
             m_SettingStrategy.SetStrategy(strUnderSizedStrategy, strNominalStrategy, strOverSizedStrategy);
         }
 
