@@ -462,13 +462,15 @@ namespace CWTBMUI
                 UpdateFeatureConditons();
                 m_ISO286Manager.WriteIniFile();
             }
-            catch (IOException)
+            // A file that cannot be written is reported, so the user knows the settings were not
+            // saved.
+            catch (IOException ex)
             {
-
+                MessageBox.Show(ex.Message, Properties.Resources.STR_SW_CAM, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, Properties.Resources.STR_SW_CAM, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -528,9 +530,10 @@ namespace CWTBMUI
             CWISO286Feature iISO286Feature = (CWISO286Feature)selectFeatureItem.Tag;
             if (null == iISO286Feature)
                 return;
-            // Uses the full condition count, which matches settings mode, the only mode where
-            // deleting is allowed.
-            int iCondCount = iISO286Feature.GetISO286ConditionsCount();
+            // Counts as the rows were filled: all conditions in settings mode, those with PMI in
+            // run mode.
+            int iCondCount = (TBMAutomationMode.TBM_MODE_SETTINGS == m_eTBMAutomationMode)
+                ? iISO286Feature.GetISO286ConditionsCount() : iISO286Feature.GetISO286ConditionsHavingPMICount();
             if (iCondCount > 0)
                 isoFeaturesListView.SelectedItems[0].ForeColor = Color.Black;
             else

@@ -396,6 +396,7 @@ namespace CWTBMUI
             RangeForm cForm = new RangeForm(RangeForm.RangeFormMode.TBM_RANGE_EDIT, dList);
             cForm.StartPosition = FormStartPosition.CenterParent;
             DialogResult dialogResult = cForm.ShowDialog();
+            cForm.Dispose();
 
             if (dialogResult == DialogResult.OK)
             {
@@ -501,9 +502,10 @@ namespace CWTBMUI
             if (null == objFeature)
                 return;
 
-            // Uses the total condition count, as settings mode does, even when the page is in run
-            // mode.
-            int iCnt = objFeature.GetToleranceConditionsCount();
+            // Counts as the rows were filled: all conditions in settings mode, those with PMI in
+            // run mode.
+            int iCnt = (SyvaLiaTBMUtils.TBMAutomationMode.TBM_MODE_SETTINGS == m_eTBMAutomationMode)
+                ? objFeature.GetToleranceConditionsCount() : objFeature.GetToleranceConditionsHavingPMICount();
 
             if (iCnt > 0)
                 m_FeaturesListViewCtrl.SelectedItems[0].ForeColor = Color.Black;

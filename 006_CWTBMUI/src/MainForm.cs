@@ -117,7 +117,7 @@ namespace CWTBMUI
             // Only leaf controls are collected, so containers such as group boxes and tab pages
             // keep their own font. Their children still get the new one.
             List<Control> all = GetAllControls(this);
-            all.ForEach(k => k.Font = new Font("Segoe-UI",8));
+            all.ForEach(k => k.Font = new Font("Segoe UI",8));
         }
 
         /// <summary>
@@ -418,6 +418,7 @@ namespace CWTBMUI
             AboutDialog aboutDialog = new AboutDialog();            
             aboutDialog.StartPosition = FormStartPosition.CenterParent;            
             aboutDialog.ShowDialog();
+            aboutDialog.Dispose();
         } //  about_Click(MainForm)
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)

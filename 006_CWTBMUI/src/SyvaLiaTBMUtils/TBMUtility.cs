@@ -98,8 +98,11 @@ namespace CWTBMUI.SyvaLiaTBMUtils
                 if (rkParentLocation != null)
                 {
                     // A missing "TBM" value makes GetValue return null, so ToString throws; the
-                    // catch below then yields an empty path.
-                    strTBMBasePath = rkParentLocation.GetValue("TBM").ToString();
+                    // catch below then yields an empty path. The key is closed either way.
+                    using (rkParentLocation)
+                    {
+                        strTBMBasePath = rkParentLocation.GetValue("TBM").ToString();
+                    }
                 }
             }
             catch (System.Exception)
