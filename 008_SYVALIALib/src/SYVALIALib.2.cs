@@ -171,10 +171,13 @@ namespace SYVALIALib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         object GetToolAtStn([System.Runtime.InteropServices.In()] int nStnNo);
         
-        /// <summary>
-        /// DispId 5 does not appear between 4 and 6 in this interface. Late binding by DispId does
-        /// not depend on the declaration order here.
-        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        int NumStations {
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
