@@ -52,11 +52,11 @@ namespace CWTBMUI.Tests
             Assert.Equal(2, lstTolerances.Count);
             Assert.True(lstTolerances[0].ContainsEntity(objPart.FindFace("F4")));
             Assert.Equal(0.015, lstTolerances[0].GetToleranceRange(), 9);
-            Assert.Equal(0.015 / 4, lstTolerances[0].GetToleranceMean(), 9);
+            Assert.Equal(0.0075, lstTolerances[0].GetToleranceMean(), 9);
             // Manual: meters scaled to +0.1/-0.05, range and mean from plus and minus.
             Assert.True(lstTolerances[1].ContainsEntity(objPart.FindFace("F1")));
             Assert.Equal(0.15, lstTolerances[1].GetToleranceRange(), 9);
-            Assert.Equal(0.0125, lstTolerances[1].GetToleranceMean(), 9);
+            Assert.Equal(0.025, lstTolerances[1].GetToleranceMean(), 9);
 
             Assert.Single(lstFits);
             Assert.Equal("H7", lstFits[0].GetDesignation());
@@ -82,7 +82,7 @@ namespace CWTBMUI.Tests
             objManager.GetTolerancePMIDataList(ref lstTolerances);
 
             Assert.Equal(0.05, lstTolerances[0].GetToleranceRange(), 9);
-            Assert.Equal(0.005, lstTolerances[0].GetToleranceMean(), 9);
+            Assert.Equal(0.01, lstTolerances[0].GetToleranceMean(), 9);
         }
 
         [Fact]

@@ -68,7 +68,8 @@ namespace TBMHost.Cad
 
 		public int Type2 => Code(typeof(swDimensionType_e), "type", "sw{0}Dimension");
 
-		public Dimension GetDimension2(int nIndex) => this;
+		/// <summary>A display dimension here holds one dimension, at index 0.</summary>
+		public Dimension GetDimension2(int nIndex) => nIndex == 0 ? this : null;
 
 		public int GetToleranceType() => ((DimensionTolerance)this).Type;
 

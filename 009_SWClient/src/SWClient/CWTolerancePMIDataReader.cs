@@ -319,8 +319,8 @@ namespace SWClient
             }
 
             sldworks.Dimension oDimension = null;
-            // -1 passes the index argument through to GetDimension2 unchanged.
-            oDimension = oDisplayDimension.GetDimension2(-1);
+            // Index 0 is the display dimension's first, and here only, dimension.
+            oDimension = oDisplayDimension.GetDimension2(0);
             if (oDimension == null)
             {
                 return;
@@ -499,7 +499,7 @@ namespace SWClient
 
         /// <summary>
         /// Uses plus plus minus first, otherwise the offsets of the two limits from nominal, then
-        /// divides the sum by 4. For example, +0.1/-0.05 gives 0.05 / 4 = 0.0125.
+        /// divides the sum by 2. For example, +0.1/-0.05 gives 0.05 / 2 = 0.025.
         /// </summary>
         public double GetToleranceMean()
         {
@@ -515,7 +515,7 @@ namespace SWClient
             {
                 dToleranceMean = dTol2;
             }
-            dToleranceMean /= 4;
+            dToleranceMean /= 2;
             return dToleranceMean;
         }
     }

@@ -54,26 +54,31 @@ namespace SWClient
         {
             ModelView swView = modelDoc.ActiveView as ModelView;
             // Graphics updates are suspended while faces are recoloured one by one and re-enabled
-            // afterwards.
+            // afterwards, even when a face fails.
             swView.EnableGraphicsUpdate = false;
             ModelDocExtension swModelDocExt = modelDoc.Extension;
             Face2 swFace;
 
-            foreach (Face2 face in facesList)
+            try
             {
-                swFace = face as Face2;
+                foreach (Face2 face in facesList)
+                {
+                    swFace = face as Face2;
 
-                if (UseDisplayList)
-                {
-                    ChangeColorDisplayState(modelDoc, ref swFace, faceColor);
-                }
-                else
-                {
-                    ChangeColorMatProps(modelDoc, swFace, faceColor);
+                    if (UseDisplayList)
+                    {
+                        ChangeColorDisplayState(modelDoc, ref swFace, faceColor);
+                    }
+                    else
+                    {
+                        ChangeColorMatProps(modelDoc, swFace, faceColor);
+                    }
                 }
             }
-
-            swView.EnableGraphicsUpdate = true;
+            finally
+            {
+                swView.EnableGraphicsUpdate = true;
+            }
         }
 
         private void CreateDisplayState(Configuration swConfig)
