@@ -46,9 +46,9 @@ namespace CWTBMUtils
                      bColor = false,
                      bAddSettingDataInRun = false;
 
-                // These initial values do not act as defaults: int.TryParse writes 0 to its out
-                // argument when parsing fails, so a missing or non-numeric key always yields 0,
-                // including for MultiSurfaceFeat and AddSettingDataInRun.
+                // int.TryParse writes 0 to its out argument when parsing fails, so a missing or
+                // non-numeric key yields 0, except for MultiSurfaceFeat and AddSettingDataInRun,
+                // which fall back to their default of 1 below.
                 int iRunEMF = 0,
                      iRunGOP = 0,
                      iRunGTP = 0,
@@ -69,9 +69,11 @@ namespace CWTBMUtils
                 int.TryParse(iniSettings.IniReadValue(strSectionSettings, "Tolerance"), out iRecognizeTolRange);
                 int.TryParse(iniSettings.IniReadValue(strSectionSettings, "MachineToMean"), out iMachineToMean);
                 int.TryParse(iniSettings.IniReadValue(strSectionSettings, "COLOR"), out iColor);
-                int.TryParse(iniSettings.IniReadValue(strSectionSettings, "MultiSurfaceFeat"), out iRecognizeMutiSurfaceFeature);
+                if (!int.TryParse(iniSettings.IniReadValue(strSectionSettings, "MultiSurfaceFeat"), out iRecognizeMutiSurfaceFeature))
+                    iRecognizeMutiSurfaceFeature = 1;
                 int.TryParse(iniSettings.IniReadValue(strSectionSettings, "ISO286"), out iRecognizeISO286);
-                int.TryParse(iniSettings.IniReadValue(strSectionSettings, "AddSettingDataInRun"), out iAddSettingDataInRun);
+                if (!int.TryParse(iniSettings.IniReadValue(strSectionSettings, "AddSettingDataInRun"), out iAddSettingDataInRun))
+                    iAddSettingDataInRun = 1;
 
                 // MultiSurfaceFeat is mapped here and again further down with the same result;
                 // both blocks give the same flag value.
@@ -174,14 +176,9 @@ namespace CWTBMUtils
                     bAddSettingDataInRun = false;
                 }
 
-                // Only the first successful read creates m_runData; later calls read the file but
-                // never replace the existing data, so edits to the INI after the first read are
-                // not picked up.
-                if (m_runData == null)
-                {
-                    m_runData = new CWRunData(bRecognizeTolRange, bMachineToMean, bRecognizeISO286, bRecognizeMutiSurfaceFeature,
-                        bRunEMF, bRunGOP, bRunGTP, bSortOperations, bColor,bAddSettingDataInRun);
-                }
+                // Each successful read replaces the data, so edits to the INI are picked up.
+                m_runData = new CWRunData(bRecognizeTolRange, bMachineToMean, bRecognizeISO286, bRecognizeMutiSurfaceFeature,
+                    bRunEMF, bRunGOP, bRunGTP, bSortOperations, bColor,bAddSettingDataInRun);
             }
             catch (Exception ex) { 
             }
@@ -290,8 +287,7 @@ namespace CWTBMUtils
         /// <summary>if active doc is in metric system</summary>
         public bool GetIsDocUnitMetric()
         {
-            // Defaults to false, so any unit in neither list, e.g. swANGSTROM or swMIL, counts as
-            // not metric.
+            // Defaults to false, so any unit in neither list, e.g. swMIL, counts as not metric.
             bool bMetric = false;
 
             // A new manager is created for each call; the unit comes from the document that
@@ -299,9 +295,8 @@ namespace CWTBMUtils
             CWSolidWorksTBMManager manager = new CWSolidWorksTBMManager();
             swLengthUnit_e lengthUnit = manager.GetSWDocUnit();
 
-            // Angstrom is absent from this metric list, so a part in angstroms is reported as
-            // non-metric.
             if (lengthUnit == swLengthUnit_e.swCM ||
+                lengthUnit == swLengthUnit_e.swANGSTROM ||
                 lengthUnit == swLengthUnit_e.swMETER ||
                 lengthUnit == swLengthUnit_e.swMM ||
                 lengthUnit == swLengthUnit_e.swNANOMETER ||
