@@ -51,7 +51,8 @@ namespace CWTBMLog
                 regKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\SolidWorks\SOLIDWORKS CAM\2018\SWCAMTBM");
                   
                 if (regKey != null)
-                    bLOGSetting = Convert.ToBoolean(regKey.GetValue("LOGGING"));     
+                    using (regKey)
+                        bLOGSetting = Convert.ToBoolean(regKey.GetValue("LOGGING"));
             }
             catch (Exception ex)
             {
