@@ -455,6 +455,8 @@ namespace CWTBMUI
 
         public void UpdateSettingsGlobalData()
         {
+            // A file that cannot be written is reported, so the user knows the settings were not
+            // saved.
             try
             {
                 // Strategies are copied into the conditions first, so the ini file holds the
@@ -462,8 +464,6 @@ namespace CWTBMUI
                 UpdateFeatureConditons();
                 m_ISO286Manager.WriteIniFile();
             }
-            // A file that cannot be written is reported, so the user knows the settings were not
-            // saved.
             catch (IOException ex)
             {
                 MessageBox.Show(ex.Message, Properties.Resources.STR_SW_CAM, MessageBoxButtons.OK, MessageBoxIcon.Warning);
