@@ -20,14 +20,11 @@ namespace CWTBMUtils
         }
 
         /// <summary>
-        /// create CWSolidWorksTBMManager Instance and set solid works app
+        /// set solid works app
         /// </summary>
         public static void SetSolidworksApp(object pSWApp)
         {
-            // An instance is created before the static call; its use beyond construction is not
-            // shown here.
-            CWSolidWorksTBMManager manager = new CWSolidWorksTBMManager();
-            SWClient.CWSolidWorksTBMManager.SetSolidWorksApp(pSWApp);
+            CWSolidWorksTBMManager.SetSolidWorksApp(pSWApp);
         }
     }
 }
