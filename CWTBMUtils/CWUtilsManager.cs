@@ -75,17 +75,6 @@ namespace CWTBMUtils
                 if (!int.TryParse(iniSettings.IniReadValue(strSectionSettings, "AddSettingDataInRun"), out iAddSettingDataInRun))
                     iAddSettingDataInRun = 1;
 
-                // MultiSurfaceFeat is mapped here and again further down with the same result;
-                // both blocks give the same flag value.
-                if (iRecognizeMutiSurfaceFeature == 1)
-                {
-                    bRecognizeMutiSurfaceFeature = true;
-                }
-                else
-                {
-                    bRecognizeMutiSurfaceFeature = false;
-                }
-
                 if (iRunEMF == 1)
                 {
                     bRunEMF = true;
