@@ -169,12 +169,13 @@ namespace CWTBMUtils
                 m_runData = new CWRunData(bRecognizeTolRange, bMachineToMean, bRecognizeISO286, bRecognizeMutiSurfaceFeature,
                     bRunEMF, bRunGOP, bRunGTP, bSortOperations, bColor,bAddSettingDataInRun);
             }
-            catch (Exception ex) { 
+            catch (Exception)
+            {
             }
         }
 
         /// <summary>
-        /// write RunSetting.ini file
+        /// write RunSettings.ini file
         /// </summary>
         public void WriteRunINIData()
         {
@@ -200,9 +201,8 @@ namespace CWTBMUtils
                 iniRunSettings.IniWriteValue(strSettingsSection, "COLOR", (m_runData.m_bColor ? 1 : 0).ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat));
                 iniRunSettings.IniWriteValue(strSettingsSection, "AddSettingDataInRun", (m_runData.m_bAddSettingDataInRun ? 1 : 0).ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                
             }
         }
 
