@@ -132,14 +132,14 @@ namespace SWClient
 
             double dMaxRoughness = 0;
             double dMinRoughness = 0;
-            double maxProductionMethod = 0;
+            double dProductionMethod = 0;
 
             // Values are parsed with en-US formatting, so a decimal point is expected; text that
             // fails to parse leaves the value at 0.
             string strProductionMethod = objSFSymbol.GetText((int)swSFSymbolValues_e.swSFProductionMethodValue);
             if (strProductionMethod != "")
             {
-                double.TryParse(strProductionMethod, NumberStyles.Number, CultureInfo.GetCultureInfo("en-US").NumberFormat, out maxProductionMethod); // strProductionMethod <-> maxProductionMethod
+                double.TryParse(strProductionMethod, NumberStyles.Number, CultureInfo.GetCultureInfo("en-US").NumberFormat, out dProductionMethod);
             }            
 
             string strMaxRoughness = objSFSymbol.GetText((int)swSFSymbolValues_e.swSFMaximumRoughness);
@@ -155,12 +155,12 @@ namespace SWClient
             }
 
             // PMI data is not found - Surface Finish
-            if (0.0 == dMaxRoughness && 0.0 == dMinRoughness && 0.0 == maxProductionMethod)
+            if (0.0 == dMaxRoughness && 0.0 == dMinRoughness && 0.0 == dProductionMethod)
             {
                 return;
             }
 
-            objSurfaceFinishValue = new CWSurfaceFinishValue(dMaxRoughness, dMinRoughness, maxProductionMethod);
+            objSurfaceFinishValue = new CWSurfaceFinishValue(dMaxRoughness, dMinRoughness, dProductionMethod);
         }
 
         /// <summary>
