@@ -298,9 +298,7 @@ namespace SWClient
             {
                 return;
             }
-            // The cast picks the COM GetType, which returns an annotation type code, rather than
-            // object.GetType.
-            int iAnnoType = ((sldworks.IAnnotation)(objAnnotation)).GetType();
+            int iAnnoType = objAnnotation.GetType();
             if ((int)swconst.swAnnotationType_e.swDisplayDimension != iAnnoType)
             {
                 return;
