@@ -310,8 +310,8 @@ namespace SWClient
             }
 
             int iDisplayDimensionType = oDisplayDimension.Type2;
-            bool bIsDispDimTypeSupporpted = this.IsAnnotationDisplayDimensionTypeSupported(iDisplayDimensionType);
-            if (bIsDispDimTypeSupporpted == false)
+            bool bIsDispDimTypeSupported = this.IsAnnotationDisplayDimensionTypeSupported(iDisplayDimensionType);
+            if (bIsDispDimTypeSupported == false)
             {
                 return;
             }
