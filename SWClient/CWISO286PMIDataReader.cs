@@ -4,7 +4,7 @@ namespace SWClient
     using SolidWorks.Interop.sldworks;
     using SolidWorks.Interop.swdimxpert;
 
-    internal partial class CWISO286PMIDataReader
+    internal class CWISO286PMIDataReader
     {
         private List<CWISO286PMIData> m_ISO286PMIDataList;
 
@@ -43,7 +43,7 @@ namespace SWClient
         {
             object[] vDxAnnotations = null;
             // The loop relies on the returned count, not the array length, to bound the index.
-            int iAnnotationsCount = GetDimXpertAnnotations(ref vDxAnnotations);
+            int iAnnotationsCount = CWSolidWorksTBMManager.GetDimXpertAnnotations(ref vDxAnnotations);
             if (null == vDxAnnotations)
             {
                 return;
@@ -137,11 +137,6 @@ namespace SWClient
             }                        
 
             return bIsISO286PMIDataSupported;
-        }
-
-        private int GetDimXpertAnnotations(ref object[] vDxAnnotations)
-        {
-            return CWSolidWorksTBMManager.GetDimXpertAnnotations(ref vDxAnnotations);
         }
     }
 }

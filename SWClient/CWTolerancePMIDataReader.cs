@@ -5,7 +5,7 @@ using sldworks = SolidWorks.Interop.sldworks;
 
 namespace SWClient
 {
-    partial class CWTolerancePMIDataReader
+    class CWTolerancePMIDataReader
     {
         /// <summary>
         /// Cache of the last read; cleared and refilled only by UpdateTolerancePMIDataList, so
@@ -67,7 +67,7 @@ namespace SWClient
             object[] aDimXpertAnnos = null;
             // The returned count, not the array length, bounds the loop below, so the two must
             // agree.
-            int iDimXpertAnnos = this.GetDimXpertAnnotations(ref aDimXpertAnnos);
+            int iDimXpertAnnos = CWSolidWorksTBMManager.GetDimXpertAnnotations(ref aDimXpertAnnos);
             if (aDimXpertAnnos == null)
             {
                 return;
@@ -403,11 +403,6 @@ namespace SWClient
 
             vAnnotations = (object[])oModelDocExt.GetAnnotations();
             return iAnno;
-        }
-
-        private int GetDimXpertAnnotations(ref object[] vDxAnnotations)
-        {
-            return CWSolidWorksTBMManager.GetDimXpertAnnotations(ref vDxAnnotations);
         }
     }
 
