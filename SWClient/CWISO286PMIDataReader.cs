@@ -132,7 +132,7 @@ namespace SWClient
                     break;
 
                 default:
-                    /// do nothing
+                    // do nothing
                     break;
             }                        
 
