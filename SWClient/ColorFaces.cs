@@ -56,14 +56,13 @@ namespace SWClient
             // Graphics updates are suspended while faces are recoloured one by one and re-enabled
             // afterwards, even when a face fails.
             swView.EnableGraphicsUpdate = false;
-            ModelDocExtension swModelDocExt = modelDoc.Extension;
             Face2 swFace;
 
             try
             {
                 foreach (Face2 face in facesList)
                 {
-                    swFace = face as Face2;
+                    swFace = face;
 
                     if (UseDisplayList)
                     {
@@ -117,8 +116,7 @@ namespace SWClient
             props[0] = red / 255.0;
             props[1] = green / 255.0;
             props[2] = blue / 255.0;
-            object diffprop = props;
-            swFace.MaterialPropertyValues = diffprop;
+            swFace.MaterialPropertyValues = props;
         }
 
         private void ChangeColorDisplayState(ModelDoc2 swModelDoc, ref Face2 swFace, int col)
@@ -138,18 +136,16 @@ namespace SWClient
 
             Face2[] faces = new Face2[1];
             faces[0] = swFace;
-            Object vFace = faces;
             DisplayStateSetting swDSS = null;
             swDSS = ext.GetDisplayStateSetting((int)swDisplayStateOpts_e.swSpecifyDisplayState);
             swDSS.Option = (int)swDisplayStateOpts_e.swSpecifyDisplayState;
             string[] states = new string[1];
             states[0] = DisplayStateName;
-            Object vDisplayStateNames = states;
-            swDSS.Names = vDisplayStateNames;
+            swDSS.Names = states;
             // Targets the part-level appearance of just this one face inside the named display
             // state.
             swDSS.PartLevel = true;
-            swDSS.Entities = vFace;
+            swDSS.Entities = faces;
 
             AppearanceSetting swAppSet = null;
             AppearanceSetting[] Props = new AppearanceSetting[1];
