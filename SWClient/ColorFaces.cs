@@ -85,15 +85,15 @@ namespace SWClient
             // Creates the display state only when no state of that name exists yet, so repeated
             // calls reuse it.
             string[] ds = (string[])swConfig.GetDisplayStates();
-            bool ex = false;
+            bool exists = false;
 
             foreach (string name in ds)
             {
                 if (name == DisplayStateName)
-                    ex = true;
+                    exists = true;
             }
 
-            if (!ex)
+            if (!exists)
                 swConfig.CreateDisplayState(DisplayStateName);
         }
 
