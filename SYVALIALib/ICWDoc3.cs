@@ -2,33 +2,6 @@ namespace SYVALIALib {
     
     
     /// <summary>
-    ///ICWDoc2 Interface
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("FE50AF03-940E-445B-9E50-8AAE61EF0A72")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface ICWDoc2 : SYVALIALib.ICWDoc {
-        /// <summary>
-        /// Declaration order fixes the vtable slot order for early-bound calls, and DispIdAttribute
-        /// supplies the dispatch ID for late-bound calls. Both must match the type library, so
-        /// members cannot be reordered or renumbered.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        int GetDocType();
-
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object IGetSelectionMgr();
-
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        int GetNumAssociatedSWFeatures([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pCWFeature, [System.Runtime.InteropServices.InAttribute()] int lCriteria);
-
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetAssociatedSWFeatureName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pCWFeature, [System.Runtime.InteropServices.InAttribute()] int lCriteria, [System.Runtime.InteropServices.InAttribute()] int nIndex);
-    }
-    
-    /// <summary>
     ///ICWDoc3 Interface
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("EF023226-D383-42DA-84FC-FC9243897FA7")]
@@ -230,79 +203,5 @@ namespace SYVALIALib {
         bool GetCWObjectFromID([System.Runtime.InteropServices.InAttribute()] SYVALIALib.CW_OBJECT_TYPE_e ieObjType, 
                         [System.Runtime.InteropServices.InAttribute()] uint iObjID, 
                         [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object oCWObject);
-    }
-    
-    /// <summary>
-    ///ICWDocumentPDM Interface
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("C68AEBCD-1F2F-48E8-9F44-0367A06F9EA8")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface ICWDocumentPDM {
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetPostFileName();
-
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetPostFileDate();
-
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetPostFileTime();
-    }
-    
-    /// <summary>
-    ///ICWDrillOp Interface
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("4EDDCA7D-325A-11D6-A9A7-00062999E55F")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface ICWDrillOp {
-        /// <summary>
-        /// Dispatch IDs in this interface start at 2. They have to stay as declared, not be
-        /// renumbered from 1.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        void SetPeckingAmt(
-                    [System.Runtime.InteropServices.InAttribute()] double nFirstPeckingAmt, 
-                    [System.Runtime.InteropServices.InAttribute()] double nSubPeckingAmt);
-
-        /// <summary>
-        /// Both amounts are returned as out doubles in the same order that SetPeckingAmt takes
-        /// them.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void GetPeckingAmt(out double pFirstPeckingAmt, out double pSubPeckingAmt);
-    }
-    
-    /// <summary>
-    ///ICWEventGenerator Interface
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("02D82A41-3BF6-11D6-A9B0-00062999E55F")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface ICWEventGenerator {
-        /// <summary>
-        /// The leading underscore is part of the member name and has to stay as declared, since
-        /// dispatch lookup and the type library use these names.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void _SendMsgBoxEvent(
-                    [System.Runtime.InteropServices.InAttribute()] int nMsgboxType, 
-                    [System.Runtime.InteropServices.InAttribute()] int nID, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strMsg);
-
-        /// <summary>
-        /// The response is passed as a plain int.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        void SetResponse([System.Runtime.InteropServices.InAttribute()] int nRes);
-
-        /// <summary>
-        /// This reads an int response, paired by name with SetResponse.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        int _GetResponse();
     }
 }
