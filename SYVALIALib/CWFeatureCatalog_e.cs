@@ -1,8 +1,8 @@
 namespace SYVALIALib
 {
     /// <summary>
-    /// Declaration order fixes the numeric values, from 0 for HOLE to 23 for UNKNOWN. UNKNOWN is
-    /// last rather than first, so a zeroed value reads as HOLE, not UNKNOWN.
+    /// Declaration order fixes the numeric values, from 0 for HOLE to 23 for UNKNOWN and 24 for
+    /// SRF_FINISH. UNKNOWN is not first, so a zeroed value reads as HOLE, not UNKNOWN.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("6AAB4F21-BE09-47E8-8709-8B39C074F3BF")]
     public enum CWFeatureCatalog_e

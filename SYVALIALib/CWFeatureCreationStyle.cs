@@ -4,7 +4,8 @@ namespace SYVALIALib
     public enum CWFeatureCreationStyle
     {
         /// <summary>
-        /// AFR is 0 and MFGVIEW is 1. This enum type has no _e suffix, unlike its neighbors.
+        /// AFR is 0 and MFGVIEW is 1. This enum type has no _e suffix, unlike most of the
+        /// library's enums.
         /// </summary>
         CW_FEAT_EXTRACT_METHOD_AFR,
         CW_FEAT_EXTRACT_METHOD_MFGVIEW

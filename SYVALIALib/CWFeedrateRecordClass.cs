@@ -5,8 +5,7 @@ namespace SYVALIALib
     {
         /// <summary>
         /// The unit flag is an int, not a bool, so any nonzero value may come back. Its spelling,
-        /// bIsMatric, must stay as it is only in intent; parameter names do not affect COM
-        /// marshaling.
+        /// bIsMatric, is the type library's; parameter names do not affect COM marshaling.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall), global::System.Runtime.InteropServices.DispId(1)]
         public virtual extern void GetFeedrateParams(out double value, out int bIsMatric);

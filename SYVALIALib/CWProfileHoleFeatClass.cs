@@ -10,8 +10,9 @@ namespace SYVALIALib
 	public class CWProfileHoleFeatClass : ICWProfileHoleFeat, CWProfileHoleFeat
 	{
 		/// <summary>
-		/// Unlike the other members here, GetThread has no DispId attribute, so for late-bound
-		/// calls the dispatch id comes from the COM type library rather than from this declaration.
+		/// Unlike the other profile feature members, GetThread has no DispId attribute, so for
+		/// late-bound calls the dispatch id comes from the COM type library rather than from this
+		/// declaration.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

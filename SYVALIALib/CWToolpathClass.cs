@@ -42,9 +42,8 @@ namespace SYVALIALib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetIndexOfRecord([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] [global::System.Runtime.InteropServices.In] object pDispCLRecord);
         /// <summary>
-        /// The record type is a raw int, not one of the enums declared in this file, so the
-        /// compiler cannot check the value. The new record comes back as an untyped IDispatch
-        /// object.
+        /// The record type is a raw int, not an enum, so the compiler cannot check the value. The
+        /// new record comes back as an untyped IDispatch object.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(6)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]

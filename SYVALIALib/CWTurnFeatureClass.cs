@@ -36,7 +36,7 @@ namespace SYVALIALib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string GetAttributeName();
         /// <summary>
-        /// The spindle type is a raw int, and no enum in this file is declared for it.
+        /// The spindle type is a raw int, and no enum is declared for it.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace SYVALIALib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x1040 marks these as dispatchable, OLE-automation interfaces; calls go through
+    /// TypeLibType 0x1040 marks this as a dispatchable, OLE-automation interface; calls go through
     /// the vtable in declaration order, so members must not be reordered, inserted or removed here
     /// even though each also carries a DispId.
     /// </summary>

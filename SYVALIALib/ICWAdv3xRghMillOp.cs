@@ -4,8 +4,8 @@ namespace SYVALIALib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The two roughing interfaces in this file are separate COM types; an object implementing this
-    /// one is not thereby known to implement the 3-axis roughing interface below.
+    /// This and ICW3xRghMillOp are separate COM types; an object implementing this one is not
+    /// thereby known to implement the 3-axis roughing interface.
     /// </summary>
     [ComImport, TypeLibType(0x1040), Guid("B582EE19-1A43-4834-B9B7-3B2D0D969FB1")]
     public interface ICWAdv3xRghMillOp

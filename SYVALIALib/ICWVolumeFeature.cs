@@ -9,7 +9,7 @@ namespace SYVALIALib
     public interface ICWVolumeFeature
     {
         /// <summary>
-        /// Like the other Struct returns in this file, the attribute list arrives as a VARIANT
+        /// Like the other Struct returns of the library, the attribute list arrives as a VARIANT
         /// whose contents are set by the server.
         /// </summary>
         [DispId(1)]
