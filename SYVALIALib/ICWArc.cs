@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 namespace SYVALIALib
 {
 	/// <summary>
-	/// COM interface for an arc; members are dispatched by DispId, so the ids, not the method
-	/// order, must match the type library.
+	/// COM interface for an arc; early-bound calls go by vtable slot and late-bound ones by DispId,
+	/// so both the method order and the ids must match the type library.
 	/// </summary>
 	[TypeLibType((short)4160)]
 	[Guid("5165E3DB-494F-44D1-AD14-EA2B5F19A5D6")]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace SYVALIALib
 {
   /// <summary>
-  /// TypeLibType 4160 marks the interface as dispatchable and OLE-automation compatible, so every
-  /// call is routed by DispId rather than by vtable slot.
+  /// TypeLibType 4160 marks the interface as dual and dispatchable, so calls may go by vtable slot
+  /// or by DispId; both the member order and the ids must match the type library.
   /// </summary>
   [ComImport, TypeLibType((short) 4160), Guid("7DFE2D39-8DB5-4F12-9923-8EECBF526C20")]
   public interface ICWFiveAxisRecord

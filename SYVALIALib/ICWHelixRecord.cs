@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace SYVALIALib
 {
   /// <summary>
-  /// Members are matched by DispId, so the numbers must stay aligned with the type library even if
-  /// methods are reordered here.
+  /// Members are matched by vtable slot and by DispId, so both their order and the numbers must
+  /// stay aligned with the type library.
   /// </summary>
   [ComImport, Guid("3F88F9F3-CDD5-47EB-9EA8-A2636BC211CB"), TypeLibType((short) 4160)]
   public interface ICWHelixRecord
