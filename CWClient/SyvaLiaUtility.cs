@@ -121,75 +121,75 @@ namespace CWClient
 
         /// <summary>
         /// Same table as CWSyvaLiaFeature.GetFeatureCatalogType for raw values; the two copies
-        /// must change together. The repeated subtype 4 branches mean 6 and 7 are never produced,
-        /// and unlisted pairs give 0.
+        /// must change together. The repeated slot branches mean the corner slot catalogs are never
+        /// produced, and unlisted pairs give 0.
         /// </summary>
         public static int  GetDefaultFeatureCatalogType(int nFeatureSubType, int nFeatureShapeType)
         {
             int nFeatCatalogType = 0;
-            if (nFeatureSubType == 1 && nFeatureShapeType == 2)
+            if (nFeatureSubType == (int)CWVolumeType_e.CW_HOLE_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
             {
-                nFeatCatalogType = 23;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
             }
-            else if (nFeatureSubType == 9 && nFeatureShapeType == 2)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_HOLECTRSUNK_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
             {
-                nFeatCatalogType = 23;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
             }
-            else if (nFeatureSubType == 10 && nFeatureShapeType == 2)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_HOLECTRBORE_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
             {
-                nFeatCatalogType = 23;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
             }
-            else if (nFeatureSubType == 2 && nFeatureShapeType == 1)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
             {
-                nFeatCatalogType = 1;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_RECT;
             }
-            else if (nFeatureSubType == 2 && nFeatureShapeType == 2)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
             {
-                nFeatCatalogType = 2;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_CIRC;
             }
-            else if (nFeatureSubType == 2 && nFeatureShapeType == 3)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
             {
-                nFeatCatalogType = 3;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_IRR;
             }
-            else if (nFeatureSubType == 4 && nFeatureShapeType == 1)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
             {
-                nFeatCatalogType = 4;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_SLOT_RECT;
             }
-            else if (nFeatureSubType == 4 && nFeatureShapeType == 3)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
             {
-                nFeatCatalogType = 5;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_SLOT_IRR;
             }
-            else if (nFeatureSubType == 4 && nFeatureShapeType == 1)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
             {
-                nFeatCatalogType = 6;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_CORNERSLOT_RECT;
             }
-            else if (nFeatureSubType == 4 && nFeatureShapeType == 3)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
             {
-                nFeatCatalogType = 7;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_CORNERSLOT_IRR;
             }
-            else if (nFeatureSubType == 3 && nFeatureShapeType == 2)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
             {
-                nFeatCatalogType = 9;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_CIRC;
             }
-            else if (nFeatureSubType == 3 && nFeatureShapeType == 3)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
             {
-                nFeatCatalogType = 10;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_IRR;
             }
-            else if (nFeatureSubType == 3 && nFeatureShapeType == 1)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
             {
-                nFeatCatalogType = 8;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_RECT;
             }
-            else if (nFeatureSubType == 2 && nFeatureShapeType == 6)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_OBROUND_SHAPE)
             {
-                nFeatCatalogType = 1;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_RECT;
             }
-            else if (nFeatureSubType == 3 && nFeatureShapeType == 6)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_OBROUND_SHAPE)
             {
-                nFeatCatalogType = 8;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_RECT;
             }
-            else if (nFeatureSubType == 6 && nFeatureShapeType == 0)
+            else if (nFeatureSubType == (int)CWVolumeType_e.CW_OPENPOCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_UNKNOWN_SHAPE)
             {
-                nFeatCatalogType = 11;
+                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_OPENPKT;
             }
             return nFeatCatalogType;
         }
