@@ -41,14 +41,14 @@ namespace CWClient
         {
             m_objCWUtility.UpdateSyvaLiaFeatureList();
         }
-        public string GetFeatureDefaultStrategy(FeatureIndex_e eFetureIndex)
+        public string GetFeatureDefaultStrategy(FeatureIndex_e eFeatureIndex)
         {
-            return m_objCWUtility.GetFeatureDefaultStrategy(eFetureIndex);
+            return m_objCWUtility.GetFeatureDefaultStrategy(eFeatureIndex);
         }
 
-        public void GetAllFeatureStrategies(FeatureIndex_e eFetureIndex, StringCollection strStrategyCollection)
+        public void GetAllFeatureStrategies(FeatureIndex_e eFeatureIndex, StringCollection strStrategyCollection)
         {
-            m_objCWUtility.GetAllFeatureStrategies(eFetureIndex, strStrategyCollection);
+            m_objCWUtility.GetAllFeatureStrategies(eFeatureIndex, strStrategyCollection);
         }
 
         public bool InsertMultiSurfaceFeature(IList<Face2> listOfFaces, string strStrategy, double dLowerRange, double dUpperRange)

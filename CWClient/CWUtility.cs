@@ -17,8 +17,8 @@ namespace CWClient
     {
         CWApp m_objSyvaLiaApp = null;
         List<CWSyvaLiaFeature> m_SyvaLiaFeatureList = null;
-        CWEventGenerator Callback;
-        _IDialogEvents_CWMsgEventHandler gCWEventHandler;
+        CWEventGenerator m_objEventGenerator;
+        _IDialogEvents_CWMsgEventHandler m_CWMsgEventHandler;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         delegate long GetAppDispObj([MarshalAs(UnmanagedType.IDispatch)] out dynamic oCWApp);
 
@@ -55,10 +55,10 @@ namespace CWClient
                         // There is a better approach to export the API functions from a DLL
                         // https://msdn.microsoft.com/en-us/library/ms172905.aspx, in the interest of time and as 
                         // this does work we are using this.
-                        IntPtr ptr = CWNativeMethods.LoadLibrary(module.FileName);
+                        IntPtr ptrModule = CWNativeMethods.LoadLibrary(module.FileName);
                         // The export is found by name. If the name is changed or left out, the
                         // delegate creation below throws and the catch leaves the result null.
-                        IntPtr ptrGetAppDispObj = CWNativeMethods.GetProcAddress(ptr, "GetAppDispObj");
+                        IntPtr ptrGetAppDispObj = CWNativeMethods.GetProcAddress(ptrModule, "GetAppDispObj");
                         GetAppDispObj getAppDispObj = (GetAppDispObj)Marshal.GetDelegateForFunctionPointer(ptrGetAppDispObj, typeof(GetAppDispObj));
                         dynamic objSyvaLiaApp = null;
                         getAppDispObj.Invoke(out objSyvaLiaApp);
@@ -225,18 +225,18 @@ namespace CWClient
 
                 objSyvaLiaApp.SilentMode = false;
 
-                if (Callback != null)
+                if (m_objEventGenerator != null)
                 {
                     // The handler is removed through ComAwareEventInfo because CWMsg is a COM
                     // event on the dialog events interface.
                     ComAwareEventInfo info = new ComAwareEventInfo(typeof(SYVALIALib._IDialogEvents_Event), "CWMsg");
 
-                    info.RemoveEventHandler(Callback, gCWEventHandler);
+                    info.RemoveEventHandler(m_objEventGenerator, m_CWMsgEventHandler);
 
 
                 } 
-                gCWEventHandler = null;
-                Callback = null;
+                m_CWMsgEventHandler = null;
+                m_objEventGenerator = null;
 
                 objSyvaLiaApp = null;
             }
@@ -264,24 +264,24 @@ namespace CWClient
                         switch (nID)
                         {
                             case (int)CW_MessageID_e.CW_MSG_ID_MULTIPLE_DELETE_PRFL:
-                                Callback.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_YES);
+                                m_objEventGenerator.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_YES);
                                 break;
                             case (int)CW_MessageID_e.CW_MSG_ID_MULTIPLE_DOCUMENTS:
-                                Callback.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_YES);
+                                m_objEventGenerator.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_YES);
                                 break;
                             default:
-                                Callback.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_NO);
+                                m_objEventGenerator.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_NO);
                                 break;
                         }
                         break;
 
                     case ((int)CW_MESSAGE_BOX_ICON.CW_MESSAGE_BOX_ICON_INFORMATION + (int)CW_MESSAGE_BOX_BUTTONS.CW_MESSAGE_BOX_BUTTONS_OK):
-                        Callback.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_OK);
+                        m_objEventGenerator.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_OK);
                         break;
                     // Any other kind of box is cancelled, so an unexpected prompt never goes ahead
                     // with its default action.
                     default:
-                        Callback.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_CANCEL);
+                        m_objEventGenerator.SetResponse((int)CW_MESSAGE_BOX_RETURN.CW_MESSAGE_BOX_RETURN_CANCEL);
                         break;
                 }
             }
@@ -429,10 +429,10 @@ namespace CWClient
         /// for that pair from the technology database. An unlisted kind or any failure gives an
         /// empty string. Obround bosses use the same catalog as rectangular bosses.
         /// </summary>
-        public string GetFeatureDefaultStrategy(FeatureIndex_e eFetureIndex)
+        public string GetFeatureDefaultStrategy(FeatureIndex_e eFeatureIndex)
         {
             string strRetStrategy = "";
-            switch (eFetureIndex)
+            switch (eFeatureIndex)
             {
                 case FeatureIndex_e.CW_HOLE_FEATURE:
                     {
@@ -518,10 +518,10 @@ namespace CWClient
             return strRetStrategy;
         }
         /// <summary>
-        /// Creates a throw-away mill feature with depth 1, only so the technology database can be
-        /// asked for its default strategy. The feature is not inserted into any setup.
+        /// Creates a throw-away mill feature, only so the technology database can be asked for its
+        /// default strategy. The feature is not inserted into any setup.
         /// </summary>
-        string GetFeatureDefaultStrategy(CWVolumeType_e eFeatureSubType, CWFeatureCatalog_e eFeatureCatlog)
+        string GetFeatureDefaultStrategy(CWVolumeType_e eFeatureSubType, CWFeatureCatalog_e eFeatureCatalog)
         {
             string strRetStrategy = "";
             try
@@ -530,19 +530,19 @@ namespace CWClient
                 if (objSyvaLiaApp == null)
                     return strRetStrategy;
 
-                CWFeatureFactory objFeatureFactoryLower = (CWFeatureFactory)objSyvaLiaApp.CreateFeatureFactory();
+                CWFeatureFactory objFeatureFactory = (CWFeatureFactory)objSyvaLiaApp.CreateFeatureFactory();
 
-                if (objFeatureFactoryLower == null)
+                if (objFeatureFactory == null)
                     return strRetStrategy;
 
-                double dTestDepth = 1;
-                CWFeature objCWFeature = (CWFeature)objFeatureFactoryLower.CreateMillFeature(ref dTestDepth, (int)(eFeatureSubType), (int)(eFeatureCatlog));
+                double dTestAxis = 1;
+                CWFeature objCWFeature = (CWFeature)objFeatureFactory.CreateMillFeature(ref dTestAxis, (int)(eFeatureSubType), (int)(eFeatureCatalog));
 
                 if (objCWFeature == null)
                     return strRetStrategy;
 
-                int lAttr = 0;
-                objCWFeature.GetDefaultStrategyFromTechDB(out strRetStrategy, out lAttr);
+                int nAttributeId = 0;
+                objCWFeature.GetDefaultStrategyFromTechDB(out strRetStrategy, out nAttributeId);
             }
             catch (System.Exception ex)
             {
@@ -554,9 +554,9 @@ namespace CWClient
         /// Uses the same feature-kind mapping as GetFeatureDefaultStrategy and appends the strategy
         /// names to the given collection without clearing it. An unlisted kind adds nothing.
         /// </summary>
-        public void GetAllFeatureStrategies(FeatureIndex_e eFetureIndex, System.Collections.Specialized.StringCollection strStrategyCollection)
+        public void GetAllFeatureStrategies(FeatureIndex_e eFeatureIndex, System.Collections.Specialized.StringCollection strStrategyCollection)
         {
-            switch (eFetureIndex)
+            switch (eFeatureIndex)
             {
                 case FeatureIndex_e.CW_HOLE_FEATURE:
                     {
@@ -641,10 +641,10 @@ namespace CWClient
             }
         }
         /// <summary>
-        /// Strategy names come from a temporary depth-1 mill feature's attribute list. A failure
-        /// leaves the collection as it was.
+        /// Strategy names come from a temporary mill feature's attribute list. A failure leaves the
+        /// collection as it was.
         /// </summary>
-        void GetAllFeatureStrategies(CWVolumeType_e eFeatureSubType, CWFeatureCatalog_e eFeatureCatlog, System.Collections.Specialized.StringCollection strStrategyCollection)
+        void GetAllFeatureStrategies(CWVolumeType_e eFeatureSubType, CWFeatureCatalog_e eFeatureCatalog, System.Collections.Specialized.StringCollection strStrategyCollection)
         {
             try
             {
@@ -652,21 +652,21 @@ namespace CWClient
                 if (objSyvaLiaApp == null)
                     return;
 
-                CWFeatureFactory objFeatureFactoryLower = (CWFeatureFactory)objSyvaLiaApp.CreateFeatureFactory();
+                CWFeatureFactory objFeatureFactory = (CWFeatureFactory)objSyvaLiaApp.CreateFeatureFactory();
 
-                if (objFeatureFactoryLower == null)
+                if (objFeatureFactory == null)
                     return;
 
-                object[] AttrNames = null;
-                double dTestDepth = 1;
-                CWMillFeature objCWMillFeature = (CWMillFeature)objFeatureFactoryLower.CreateMillFeature(ref dTestDepth, (int)(eFeatureSubType), (int)(eFeatureCatlog));
+                object[] objAttrNames = null;
+                double dTestAxis = 1;
+                CWMillFeature objCWMillFeature = (CWMillFeature)objFeatureFactory.CreateMillFeature(ref dTestAxis, (int)(eFeatureSubType), (int)(eFeatureCatalog));
 
                 if (objCWMillFeature == null)
                     return;
 
-                AttrNames = (object[])objCWMillFeature.IGetAllAttributes();
+                objAttrNames = (object[])objCWMillFeature.IGetAllAttributes();
 
-                strStrategyCollection.AddRange((string[])AttrNames);
+                strStrategyCollection.AddRange((string[])objAttrNames);
             }
             catch (System.Exception ex)
             { }
@@ -702,29 +702,29 @@ namespace CWClient
                         CWBaseSetup objCWBaseSetup = null;
                         // This is the default axis for a new setup, used only when the machine has
                         // no setups yet. Otherwise the first setup's axis is used.
-                        double[] CWAxis = { 0, 0, -1.0 };
+                        double[] dAxis = { 0, 0, -1.0 };
                         if (objSetupCollection.Count > 0)
                         {
                             objCWBaseSetup = (CWBaseSetup)objSetupCollection.Item(0);
-                            CWAxis = (double[])objCWBaseSetup.Axis;
+                            dAxis = (double[])objCWBaseSetup.Axis;
                         }
                         else
                         {
                             CWMillMachine objMach = ((CWMillMachine)cwMachine);
-                            double[] tempAxis = { 0, 0, 0.0 };
+                            double[] dOrigin = { 0, 0, 0.0 };
 
                             // Inserts a setup along the default axis so the feature has somewhere
                             // to go.
-                            objCWBaseSetup = (CWBaseSetup)(objMach.InsertMillSetup(CWAxis, tempAxis, false, null));
-                            CWAxis = (double[])objCWBaseSetup.Axis;
+                            objCWBaseSetup = (CWBaseSetup)(objMach.InsertMillSetup(dAxis, dOrigin, false, null));
+                            dAxis = (double[])objCWBaseSetup.Axis;
 
                         }
 
-                        if (objCWBaseSetup != null && CWAxis != null)
+                        if (objCWBaseSetup != null && dAxis != null)
                         {
                             CWFeatureFactory objFeatureFactory = (CWFeatureFactory)objSyvaLiaApp.CreateFeatureFactory();
 
-                            CWMultiSurfaceFeat objMultiSurfFeat = (CWMultiSurfaceFeat)objFeatureFactory.CreateMillFeature(ref CWAxis[0], (int)CW_MILL_FEATURE_TYPES_e.CW_MILL_TYPE, (int)CWFeatureCatalog_e.CW_FEAT_SRF_FINISH);
+                            CWMultiSurfaceFeat objMultiSurfFeat = (CWMultiSurfaceFeat)objFeatureFactory.CreateMillFeature(ref dAxis[0], (int)CW_MILL_FEATURE_TYPES_e.CW_MILL_TYPE, (int)CWFeatureCatalog_e.CW_FEAT_SRF_FINISH);
                             if (objMultiSurfFeat != null)
                             {
                             
@@ -804,8 +804,8 @@ namespace CWClient
         public void SetFeatAttribute(ref CWFeature objFeat, string strStrategy)
         {
 
-            CWFeatType_e featType = (CWFeatType_e)GetFeatureType(ref objFeat);
-            if (featType == CWFeatType_e.CW_FEAT_TYPE_MILL)
+            CWFeatType_e eFeatType = (CWFeatType_e)GetFeatureType(ref objFeat);
+            if (eFeatType == CWFeatType_e.CW_FEAT_TYPE_MILL)
             {
                 CWMillFeature objMillFeat = (CWMillFeature)objFeat;
 
@@ -820,10 +820,10 @@ namespace CWClient
                     objMillFeat.Attribute = nAttribDBid;
                 }
             }
-            else if (featType == CWFeatType_e.CW_FEAT_TYPE_TURN)
+            else if (eFeatType == CWFeatType_e.CW_FEAT_TYPE_TURN)
             {
             }
-            else if (featType == CWFeatType_e.CW_FEAT_TYPE_CAXIS)
+            else if (eFeatType == CWFeatType_e.CW_FEAT_TYPE_CAXIS)
             {
             }
         }
@@ -833,13 +833,13 @@ namespace CWClient
         public int GetFeatureType(ref CWFeature objFeat)
         {
 
-            CWFeatType_e featType = CWFeatType_e.CW_FEAT_TYPE_NONE;
+            CWFeatType_e eFeatType = CWFeatType_e.CW_FEAT_TYPE_NONE;
             if (objFeat == null)
-                return (int)featType;
+                return (int)eFeatType;
 
-            featType = (CWFeatType_e)objFeat.FeatType;
+            eFeatType = (CWFeatType_e)objFeat.FeatType;
 
-            return (int)featType;
+            return (int)eFeatType;
         }
         /// <summary>
         /// Returns an empty string when the version is supported or cannot be checked, and an error
