@@ -116,18 +116,16 @@ namespace CWClient
                     return ;
                 }
 
-                int idWithAttr = 0;
-                idWithAttr = objMillFeature.GetTdbIdForAttribute(strStrategy);
-                if (idWithAttr != 0)
+                int nAttributeId = objMillFeature.GetTdbIdForAttribute(strStrategy);
+                if (nAttributeId != 0)
                 {
-                    objMillFeature.Attribute = idWithAttr;
+                    objMillFeature.Attribute = nAttributeId;
                 }
                 
             }
             catch (Exception ex)
             {
             }
-            return;
         }
         /// <summary>
         /// Returns an empty name when there is no feature or the name cannot be read.
@@ -182,8 +180,8 @@ namespace CWClient
                 }
 
                 String strAttribute = "";
-                int idWithAttr = 0;
-                objCWMillFeature.GetAttribute(out strAttribute, out idWithAttr);
+                int nAttributeId = 0;
+                objCWMillFeature.GetAttribute(out strAttribute, out nAttributeId);
                 if (strAttribute == "Thread")
                 {
                     return true;
@@ -225,8 +223,8 @@ namespace CWClient
                         for (int nIndex = 0; nIndex < pDispatchCollection.Count; nIndex++)
                         {
 
-                            CWMillFeature objmillFeature = (CWMillFeature)(pDispatchCollection.Item(nIndex));
-                            Array arrayFaces = (Array)objmillFeature.GetFeatureWallFaces();
+                            CWMillFeature objChildFeature = (CWMillFeature)pDispatchCollection.Item(nIndex);
+                            Array arrayFaces = (Array)objChildFeature.GetFeatureWallFaces();
                             if (arrayFaces == null)
                             {
                                 // Children with no wall faces are skipped so the remaining
@@ -436,8 +434,7 @@ namespace CWClient
                 }
             }
 
-            int iNumFound = olistFinishOpers.Count;
-            if (iNumFound > 0)
+            if (olistFinishOpers.Count > 0)
             {
                 return true;
             }
@@ -450,14 +447,13 @@ namespace CWClient
         /// </summary>
         public void ProcessForMachineToMean(double dSideAllowance, string strToleranceMeanString)
         {
-            CWFeature objFeature = m_objCWFeature;
-            if (objFeature == null)
+            if (m_objCWFeature == null)
             {
                 return;
             }
             // Pockets take the negated allowance, so 0.02 becomes -0.02, because the wall is on
             // the opposite side from a boss; other subtypes keep the sign.
-            if (GetFeatureSubType() == (int) (CWVolumeType_e.CW_POCKET_VOLUME))
+            if (GetFeatureSubType() == (int)CWVolumeType_e.CW_POCKET_VOLUME)
             {
                 dSideAllowance = (-1) * dSideAllowance;
             }
@@ -470,9 +466,8 @@ namespace CWClient
 
             // The allowance is set even when it is zero; only the rename is skipped for zero.
             SetSideAllowance(ref listFinishOpers, dSideAllowance);
-            foreach (CWOperation objOper in listFinishOpers)
+            foreach (CWOperation objFinishOper in listFinishOpers)
             {
-                CWOperation objFinishOper = objOper;
                 if(objFinishOper != null && dSideAllowance != 0)
                 {
                     try
@@ -500,8 +495,7 @@ namespace CWClient
             {
                 return;
             }
-            int nNumFound = olistFinishOpers.Count;
-            if (nNumFound <= 0)
+            if (olistFinishOpers.Count <= 0)
             {
                 return;
             }

@@ -338,7 +338,7 @@ namespace CWClient
                     return;
 
                 // Generates the operation plan with topology-based associativity.
-                objSyvaLiaApp.ActiveDocGOP((int)(CW_ASSOCIATIVITY_OPTIONS_e.CW_AO_TOPO_BASED));
+                objSyvaLiaApp.ActiveDocGOP((int)CW_ASSOCIATIVITY_OPTIONS_e.CW_AO_TOPO_BASED);
 
             }
             catch (System.Exception ex)
@@ -536,7 +536,7 @@ namespace CWClient
                     return strRetStrategy;
 
                 double dTestAxis = 1;
-                CWFeature objCWFeature = (CWFeature)objFeatureFactory.CreateMillFeature(ref dTestAxis, (int)(eFeatureSubType), (int)(eFeatureCatalog));
+                CWFeature objCWFeature = (CWFeature)objFeatureFactory.CreateMillFeature(ref dTestAxis, (int)eFeatureSubType, (int)eFeatureCatalog);
 
                 if (objCWFeature == null)
                     return strRetStrategy;
@@ -657,14 +657,13 @@ namespace CWClient
                 if (objFeatureFactory == null)
                     return;
 
-                object[] objAttrNames = null;
                 double dTestAxis = 1;
-                CWMillFeature objCWMillFeature = (CWMillFeature)objFeatureFactory.CreateMillFeature(ref dTestAxis, (int)(eFeatureSubType), (int)(eFeatureCatalog));
+                CWMillFeature objCWMillFeature = (CWMillFeature)objFeatureFactory.CreateMillFeature(ref dTestAxis, (int)eFeatureSubType, (int)eFeatureCatalog);
 
                 if (objCWMillFeature == null)
                     return;
 
-                objAttrNames = (object[])objCWMillFeature.IGetAllAttributes();
+                object[] objAttrNames = (object[])objCWMillFeature.IGetAllAttributes();
 
                 strStrategyCollection.AddRange((string[])objAttrNames);
             }
@@ -695,10 +694,9 @@ namespace CWClient
                 foreach (CWMachine cwMachine in listCWMachines)
                 {
 
-                    CWMachine objSelMach = cwMachine;
-                    if (objSelMach.MachType == (int)CW_MACHINE_TYPES_e.CW_MILL_MACHINE)
+                    if (cwMachine.MachType == (int)CW_MACHINE_TYPES_e.CW_MILL_MACHINE)
                     {
-                        ICWDispatchCollection objSetupCollection = (ICWDispatchCollection)objSelMach.IGetEnumSetups();
+                        ICWDispatchCollection objSetupCollection = (ICWDispatchCollection)cwMachine.IGetEnumSetups();
                         CWBaseSetup objCWBaseSetup = null;
                         // This is the default axis for a new setup, used only when the machine has
                         // no setups yet. Otherwise the first setup's axis is used.
@@ -710,12 +708,12 @@ namespace CWClient
                         }
                         else
                         {
-                            CWMillMachine objMach = ((CWMillMachine)cwMachine);
+                            CWMillMachine objMach = (CWMillMachine)cwMachine;
                             double[] dOrigin = { 0, 0, 0.0 };
 
                             // Inserts a setup along the default axis so the feature has somewhere
                             // to go.
-                            objCWBaseSetup = (CWBaseSetup)(objMach.InsertMillSetup(dAxis, dOrigin, false, null));
+                            objCWBaseSetup = (CWBaseSetup)objMach.InsertMillSetup(dAxis, dOrigin, false, null);
                             dAxis = (double[])objCWBaseSetup.Axis;
 
                         }
@@ -812,9 +810,7 @@ namespace CWClient
                 if (objMillFeat == null)
                     return;
 
-                int nAttribDBid = 0;
-
-                nAttribDBid = objMillFeat.GetTdbIdForAttribute(strStrategy);
+                int nAttribDBid = objMillFeat.GetTdbIdForAttribute(strStrategy);
                 if (nAttribDBid != 0)
                 {
                     objMillFeat.Attribute = nAttribDBid;
