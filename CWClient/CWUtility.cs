@@ -212,7 +212,7 @@ namespace CWClient
         /// Turns silent mode back off and detaches the message handler. The cached application
         /// object stays set, so later calls reuse it.
         /// </summary>
-        public void ClosSyvaLiaApp()
+        public void CloseSyvaLiaApp()
         {
             try
             {
@@ -291,7 +291,7 @@ namespace CWClient
             }
         }
         /// <summary>
-        /// Silent mode suppresses the add-in's dialogs. ClosSyvaLiaApp turns it back off.
+        /// Silent mode suppresses the add-in's dialogs. CloseSyvaLiaApp turns it back off.
         /// </summary>
         public void SetCWInSilentMode()
         {

@@ -14,26 +14,26 @@ namespace CWClient
         /// </summary>
         public static int GetFeatureType(string  strFeatureType)
         {
-            CWFeatType_e  iFeatureType = CWFeatType_e.CW_FEAT_TYPE_NONE;
+            CWFeatType_e  eFeatureType = CWFeatType_e.CW_FEAT_TYPE_NONE;
 
             if(strFeatureType == "MILL")
             {
-                iFeatureType = CWFeatType_e.CW_FEAT_TYPE_MILL; 
+                eFeatureType = CWFeatType_e.CW_FEAT_TYPE_MILL; 
             }
             else if(strFeatureType == "TURN")
             {
-                iFeatureType = CWFeatType_e.CW_FEAT_TYPE_TURN; 
+                eFeatureType = CWFeatType_e.CW_FEAT_TYPE_TURN; 
             }
             else if(strFeatureType == "WRAP")
             {
                 // "WRAP" maps to the C-axis feature type.
-                iFeatureType = CWFeatType_e.CW_FEAT_TYPE_CAXIS; 
+                eFeatureType = CWFeatType_e.CW_FEAT_TYPE_CAXIS; 
             }
             else if(strFeatureType == "WIREEDM")
             {
-                iFeatureType = CWFeatType_e.CW_FEAT_TYPE_WIREEDM; 
+                eFeatureType = CWFeatType_e.CW_FEAT_TYPE_WIREEDM; 
             }
-            return (int)iFeatureType;
+            return (int)eFeatureType;
           
         }
 
