@@ -49,7 +49,6 @@ namespace CWTBMISO286
             m_sizeRange = new CWSizeRange(objCopyFrom.m_sizeRange);
             m_ToleranceValue = new SWClient.CWToleranceValue(ref objCopyFrom.m_ToleranceValue);
             m_FeaturePMIDataList = new List<CWFeatureISOPMIData>();
-            m_FeaturePMIDataList = new List<CWFeatureISOPMIData>();
         }
 
         public CWISO286Condition Clone()
@@ -147,11 +146,8 @@ namespace CWTBMISO286
 
         internal bool IsInSizeRangeLimit(CWFeatureISOPMIData objFeatPMIData)
         {
-            bool bIsInSizeRange = false;
             double dDiameter = objFeatPMIData.GetDiaMeter();            
-            bIsInSizeRange = IsInRange(dDiameter);
-
-            return bIsInSizeRange;
+            return IsInRange(dDiameter);
         }
 
         /// <summary>
