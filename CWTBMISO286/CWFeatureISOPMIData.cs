@@ -15,7 +15,7 @@ namespace CWTBMISO286
             m_Feature = objCWFeat;
             m_ISO286PMI = ISO286PMI;
         }
-        public double GetDiaMeter()
+        public double GetDiameter()
         {            
             return m_ISO286PMI.GetDiameter();
         }

@@ -146,7 +146,7 @@ namespace CWTBMISO286
 
         internal bool IsInSizeRangeLimit(CWFeatureISOPMIData objFeatPMIData)
         {
-            double dDiameter = objFeatPMIData.GetDiaMeter();            
+            double dDiameter = objFeatPMIData.GetDiameter();            
             return IsInRange(dDiameter);
         }
 

@@ -149,7 +149,7 @@ namespace CWTBMISO286
             foreach (CWISO286Condition objISO286Cond in m_ISO286ConditionList)
             {
 
-                bIsInRange = objISO286Cond.IsInRange(objFeatPMIData.GetDiaMeter());
+                bIsInRange = objISO286Cond.IsInRange(objFeatPMIData.GetDiameter());
 
                 if (bIsInRange == true)
                 {
