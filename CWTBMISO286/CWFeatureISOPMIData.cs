@@ -8,7 +8,7 @@ namespace CWTBMISO286
     /// </summary>
     public class CWFeatureISOPMIData
     {
-        CWClient.CWSyvaLiaFeature m_Feature;
+        CWSyvaLiaFeature m_Feature;
         SWClient.CWISO286PMIData m_ISO286PMI;
         public CWFeatureISOPMIData(CWSyvaLiaFeature objCWFeat, SWClient.CWISO286PMIData ISO286PMI)
         {
@@ -33,16 +33,14 @@ namespace CWTBMISO286
         {
 
 
-            int typ = m_Feature.GetFeatureType();
-            int stp = m_Feature.GetFeatureSubType();
-            int shp = m_Feature.GetFeatureShapeType();
-            int capmid = m_Feature.GetFeatureCatalogType();
+            int iFeatureType = m_Feature.GetFeatureType();
+            int iFeatureSubType = m_Feature.GetFeatureSubType();
+            int iFeatureShapeType = m_Feature.GetFeatureShapeType();
+            int iFeatureCatalogType = m_Feature.GetFeatureCatalogType();
             // Feature type, subtype, shape and catalog type together resolve to one feature index;
             // the int returned is compared against CWISO286Feature's own index.
-            CWFeatureDefinition objCWFeatDef = new CWFeatureDefinition(typ,stp,shp,capmid);
-            
-            int enumFeatureIndex = (int)objCWFeatDef.GetFeatureIndex();
-            return enumFeatureIndex;
+            CWFeatureDefinition objCWFeatDef = new CWFeatureDefinition(iFeatureType, iFeatureSubType, iFeatureShapeType, iFeatureCatalogType);
+            return (int)objCWFeatDef.GetFeatureIndex();
 
         }
     }
