@@ -295,7 +295,7 @@ namespace CWTBMISO286
         /// Collects the distinct size ranges of missing conditions with the given designation; a
         /// range already in the caller's list, by equal lower and upper size, is not added again.
         /// </summary>
-        public void GetListOfSizeRanges(String iDesignation, ref List<CWSizeRange> listOfSizes)
+        public void GetListOfSizeRanges(String istrDesignation, ref List<CWSizeRange> listOfSizes)
         {
 
             if (m_ISO286MissingConditionsList.Count == 0)
@@ -305,7 +305,7 @@ namespace CWTBMISO286
 
             foreach (CWISO286Condition listItem in m_ISO286MissingConditionsList)
             {
-                if (iDesignation.Equals(listItem.GetDesignation()))
+                if (istrDesignation.Equals(listItem.GetDesignation()))
                 {
                     CWSizeRange sizeRangeTobeAdded = listItem.GetSizeRange();
                     if (!listOfSizes.Exists(x => (x.GetLowerSize() == sizeRangeTobeAdded.GetLowerSize() && x.GetUpperSize() == sizeRangeTobeAdded.GetUpperSize())))
@@ -434,27 +434,26 @@ namespace CWTBMISO286
             // keeps the size order from the first sort among equal designations.
             for (int i = 0; i < m_ISO286ConditionList.Count - 1; i++)
             {
-                bool swapped = true; //assume it is sorted
+                bool bSorted = true; //assume it is sorted
 
                 for (int j = 0; j < m_ISO286ConditionList.Count - 1 - i; j++) //don’t spin through already sorted data
                 {
-                    string sideRange1 = m_ISO286ConditionList[j].GetDesignation();
-                    string sideRange2 = m_ISO286ConditionList[j + 1].GetDesignation();
+                    string strDesignation1 = m_ISO286ConditionList[j].GetDesignation();
+                    string strDesignation2 = m_ISO286ConditionList[j + 1].GetDesignation();
                     
          
-                    // Ordinal-insensitive culture comparison of designations from string.CompareTo
-                    // decides the order.
-                    if (sideRange2.CompareTo(sideRange1) < 0)
+                    // string.CompareTo compares by the current culture, not ordinally.
+                    if (strDesignation2.CompareTo(strDesignation1) < 0)
                     {
                         CWISO286Condition tempCond = m_ISO286ConditionList[j];
                         m_ISO286ConditionList[j] = m_ISO286ConditionList[j + 1];
                         m_ISO286ConditionList[j + 1] = tempCond;
-                        swapped = false;
+                        bSorted = false;
                     }
                 }
 
                 //if we made it through the entire list without swaps, it’s sorted!
-                if (swapped)
+                if (bSorted)
                     return;
             }
 
