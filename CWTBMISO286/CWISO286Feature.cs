@@ -110,7 +110,7 @@ namespace CWTBMISO286
 
         public int GetISO286ConditionsCount()
         {
-            return m_ISO286ConditionList.Count<CWISO286Condition>();
+            return m_ISO286ConditionList.Count;
         }
 
         public int GetISO286ConditionsHavingPMICount()
