@@ -6,6 +6,7 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using SYVALIALib;
 
 namespace CWTBMISO286
 {
@@ -631,30 +632,30 @@ namespace CWTBMISO286
         /// </summary>
         private CWFeatureDefinition GetFeatureDefinition(FeatureIndex_e eFeatureIndex)
         {
-            CWFeatureDefinition eFeatDef = null;
-            int iTypes = -1, iSubType = -1, iModDefining = -1, iCatDefining = -1;
+            CWFeatureDefinition objFeatDef = null;
+            int iFeatureType = -1, iFeatureSubType = -1, iFeatureShapeType = -1, iFeatureCatalogType = -1;
             switch (eFeatureIndex)
             {
                 case FeatureIndex_e.HOLE_FEATURE:
-                    iTypes = 1;
-                    iSubType = 1;
-                    iModDefining = 2;
-                    iCatDefining = 23;//23 - Circular Only
+                    iFeatureType = (int)CWFeatType_e.CW_FEAT_TYPE_MILL;
+                    iFeatureSubType = (int)CWVolumeType_e.CW_HOLE_VOLUME;
+                    iFeatureShapeType = (int)CWShapeType_e.CW_CIRCULAR_SHAPE;
+                    iFeatureCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
                     break;
                 case FeatureIndex_e.SLOT_FEATURE:
-                    iTypes = 1;
-                    iSubType = 3;
-                    iModDefining = 2;
-                    iCatDefining = 9;
+                    iFeatureType = (int)CWFeatType_e.CW_FEAT_TYPE_MILL;
+                    iFeatureSubType = (int)CWVolumeType_e.CW_BOSS_VOLUME;
+                    iFeatureShapeType = (int)CWShapeType_e.CW_CIRCULAR_SHAPE;
+                    iFeatureCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_CIRC;
                     break;
                 default:
                     break;
             }
-            if (iTypes != -1)
+            if (iFeatureType != -1)
             {
-                eFeatDef = new CWFeatureDefinition(iTypes, iSubType, iModDefining, iCatDefining);
+                objFeatDef = new CWFeatureDefinition(iFeatureType, iFeatureSubType, iFeatureShapeType, iFeatureCatalogType);
             }
-            return eFeatDef;
+            return objFeatDef;
         }
 
        
