@@ -203,7 +203,7 @@ namespace CWTBMISO286
         /// </summary>
         public void ReadCatalogIniFile()
         {
-            CWTBMFileHandling.IniFile objIniFile = new IniFile(m_strCatalogConditionINI);
+            IniFile objIniFile = new IniFile(m_strCatalogConditionINI);
 
             if (objIniFile == null)
             {
@@ -332,7 +332,7 @@ namespace CWTBMISO286
         //Settings will be read from "StrategySettingCondition.ini"
         public void ReadSettingsIniFile(string strINIFileName)
         {
-            CWTBMFileHandling.IniFile objIniFile = new IniFile(strINIFileName);
+            IniFile objIniFile = new IniFile(strINIFileName);
             // A second read starts again from the default entries, so the file's conditions are
             // not appended twice.
             m_ISO286FeatureSettingsList.Clear();
@@ -447,10 +447,10 @@ namespace CWTBMISO286
         }
         private void WriteINIVersionInfo(ref IniFile objIniFile)
         {
-            String strAppVerionSection = "FileInformation";
+            String strAppVersionSection = "FileInformation";
             try
             {
-                objIniFile.IniWriteValue(strAppVerionSection, "Version", CWISO286ManagerConstants.INI_FILE_VIERSION.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat));
+                objIniFile.IniWriteValue(strAppVersionSection, "Version", CWISO286ManagerConstants.INI_FILE_VIERSION.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat));
             }
             catch (System.Exception)
             {
@@ -482,7 +482,7 @@ namespace CWTBMISO286
                 String strFeatureType = iFeatType.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat);
                 String strFeatureSubType = iFeatSubType.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat);
                 String strFeatureShapeType = iFeatShapeType.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat);
-                String strFeatureCatalog = iFeatCatalog.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat); ;
+                String strFeatureCatalog = iFeatCatalog.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat);
 
                 List <CWISO286Condition> objConditionList = new List<CWISO286Condition>();
                 item.GetISO286ConditionList(ref objConditionList);
@@ -755,7 +755,7 @@ namespace CWTBMISO286
         /// Looks for a run entry with an equal full definition. If one is found, it sets objISOFeat
         /// and returns true. If not, objISOFeat is left unchanged.
         /// </summary>
-        private bool FeatureDefinitionAlreadyExits(CWFeatureDefinition objFeatDefinition, ref CWISO286Feature objISOFeat)
+        private bool FeatureDefinitionAlreadyExists(CWFeatureDefinition objFeatDefinition, ref CWISO286Feature objISOFeat)
         {
             bool bRetVal = false;
 
