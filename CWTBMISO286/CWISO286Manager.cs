@@ -329,7 +329,7 @@ namespace CWTBMISO286
             }
         }
 
-        //Settings will be read from "StrategySettingCondition.ini"
+        //Settings will be read from the given file, normally "StrategySettingCondition_ISO_MM.ini"
         public void ReadSettingsIniFile(string strINIFileName)
         {
             IniFile objIniFile = new IniFile(strINIFileName);
@@ -471,7 +471,7 @@ namespace CWTBMISO286
             RemoveStrategyConditions(objIniFile);
             int iStratSectionCounter = 1;
             WriteINIVersionInfo(ref objIniFile);
-            //We are clearing CWSettings.ini file in first run or in when we OK the settings dialog
+            //We are clearing the settings file in first run or when we OK the settings dialog
             //Write one by one condition list on .ini File
             foreach (var item in m_ISO286FeatureSettingsList)
             {
@@ -489,7 +489,7 @@ namespace CWTBMISO286
 
                 foreach (var condition in objConditionList)
                 {
-                    //We are maintaining all dimension in Internal App version (For example CATIA max length is (mm) so CW is also in mm)  
+                    //We are maintaining all dimensions in the internal unit of the application, which is mm
                     CWSizeRange objSizeRange = condition.GetSizeRange();
                     // Reverses the factor applied on read, so that a write followed by a read
                     // gives the same values.
