@@ -55,8 +55,7 @@ namespace CWTBMISO286
         public bool IsInRange(double dSize)
         {
             dSize = Math.Round(dSize, 6);
-            bool bRetVal = (dSize >= m_dLowerSize && dSize <= m_dUpperSize) ? true : false;
-            return bRetVal;
+            return dSize >= m_dLowerSize && dSize <= m_dUpperSize;
         }
     }
 }
