@@ -47,8 +47,7 @@ namespace CWTBMLog
 
             try
             {
-                RegistryKey regKey = null;
-                regKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\SolidWorks\SOLIDWORKS CAM\2018\SWCAMTBM");
+                RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\SolidWorks\SOLIDWORKS CAM\2018\SWCAMTBM");
                   
                 if (regKey != null)
                     using (regKey)
