@@ -697,7 +697,7 @@ namespace CWTBMISO286
                 // The definition comes from the feature index, not from the entry's own
                 // definition. Settings entries of the same index therefore merge into one run
                 // entry.
-                CWFeatureDefinition objFeatDefinition = GetFeatureDefinition(((FeatureIndex_e)item.GetFeatureType()));
+                CWFeatureDefinition objFeatDefinition = GetFeatureDefinition((FeatureIndex_e)item.GetFeatureType());
                 if (objFeatDefinition != null)
                 {
                     AddFeatureConditionInFeatureOfRunList(objFeatDefinition, objISOConditonList);
