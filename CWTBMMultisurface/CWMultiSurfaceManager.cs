@@ -222,7 +222,7 @@ namespace CWTBMMultisurface
            {
                // The version is always written as the current constant, so the next read takes the
                // 2.1-or-later path.
-               objIniFile.IniWriteValue(strHeader, "Version", CWMultiSurfaceManagerConstants.INI_FILE_VIERSION.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
+               objIniFile.IniWriteValue(strHeader, "Version", CWMultiSurfaceManagerConstants.INI_FILE_VERSION.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
            }
            catch (Exception)
            {
