@@ -104,7 +104,7 @@ namespace CWTBMMultisurface
                // read.
                double.TryParse(objIniFile.IniReadValue(strHeader, "Version"),
                             NumberStyles.Number,
-                            CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat,
+                            CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat,
                             out m_dFileVersion);
            }
            catch (Exception)
@@ -149,13 +149,13 @@ namespace CWTBMMultisurface
                // A missing or unparsable value leaves the bound at 0.
                double.TryParse(objIniFile.IniReadValue(strSection, "LowerSurfaceFinish"),
                                NumberStyles.Number,
-                               CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat,
+                               CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat,
                                out dLowerSurfaceFinish);
                dLowerSurfaceFinish = dLowerSurfaceFinish * m_dConversionFactor;
 
                double.TryParse(objIniFile.IniReadValue(strSection, "UpperSurfaceFinish"),
                                NumberStyles.Number,
-                               CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat,
+                               CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat,
                                out dUpperSurfaceFinish);
                dUpperSurfaceFinish = dUpperSurfaceFinish * m_dConversionFactor;
 
@@ -165,17 +165,17 @@ namespace CWTBMMultisurface
 
                double.TryParse(objIniFile.IniReadValue(strSection, "COLORR"),
                                NumberStyles.Number,
-                               CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat,
+                               CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat,
                                out dColorR);
 
                double.TryParse(objIniFile.IniReadValue(strSection, "COLORG"),
                               NumberStyles.Number,
-                              CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat,
+                              CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat,
                               out dColorG);
 
                double.TryParse(objIniFile.IniReadValue(strSection, "COLORB"),
                               NumberStyles.Number,
-                              CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat,
+                              CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat,
                               out dColorB);
                
                // Each section adds one rule in file section order; the list is not sorted here.
@@ -222,7 +222,7 @@ namespace CWTBMMultisurface
            {
                // The version is always written as the current constant, so the next read takes the
                // 2.1-or-later path.
-               objIniFile.IniWriteValue(strHeader, "Version", CWMultiSurfaceManagerConstants.INI_FILE_VERSION.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
+               objIniFile.IniWriteValue(strHeader, "Version", CWMultiSurfaceManagerConstants.INI_FILE_VERSION.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat));
            }
            catch (Exception)
            {
@@ -266,11 +266,11 @@ namespace CWTBMMultisurface
               try
               {
                   objIniFile.IniWriteValue(strSection, "Strategy", strStrategy);
-                  objIniFile.IniWriteValue(strSection, "LowerSurfaceFinish", dLowerSurfaceFinish.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
-                  objIniFile.IniWriteValue(strSection, "UpperSurfaceFinish", dUpperSurfaceFinish.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
-                  objIniFile.IniWriteValue(strSection, "COLORR", nColorR.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
-                  objIniFile.IniWriteValue(strSection, "COLORG", nColorG.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
-                  objIniFile.IniWriteValue(strSection, "COLORB", nColorB.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.DECIMAL_SEPERATOR).NumberFormat));
+                  objIniFile.IniWriteValue(strSection, "LowerSurfaceFinish", dLowerSurfaceFinish.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat));
+                  objIniFile.IniWriteValue(strSection, "UpperSurfaceFinish", dUpperSurfaceFinish.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat));
+                  objIniFile.IniWriteValue(strSection, "COLORR", nColorR.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat));
+                  objIniFile.IniWriteValue(strSection, "COLORG", nColorG.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat));
+                  objIniFile.IniWriteValue(strSection, "COLORB", nColorB.ToString(CultureInfo.GetCultureInfo(CWMultiSurfaceManagerConstants.NUMBER_FORMAT_CULTURE).NumberFormat));
               }
               catch (Exception) 
               {

@@ -7,6 +7,6 @@ namespace CWTBMMultisurface
         /// the newer section rules.
         /// </summary>
         public const double INI_FILE_VERSION = 2.2;
-        internal const string DECIMAL_SEPERATOR = "en-US";
+        internal const string NUMBER_FORMAT_CULTURE = "en-US";
     }
 }

@@ -20,7 +20,7 @@ namespace CWTBMTolerance
         /// Version written to the settings file; the file stores feature definitions as integers.
         /// </summary>
         private const double INI_FILE_VERSION = 2.2;
-        private const string DECIMAL_SEPERATOR = "en-US";
+        private const string NUMBER_FORMAT_CULTURE = "en-US";
 
         /// <summary>
         /// One entry per feature definition, each with its own bands. This is what WriteIniFile
@@ -123,7 +123,7 @@ namespace CWTBMTolerance
             {
                 objIniFile.IniWriteValue(strSection, null, null);
             }
-            objIniFile.IniWriteValue("FileInformation", "Version", INI_FILE_VERSION.ToString(CultureInfo.GetCultureInfo(DECIMAL_SEPERATOR).NumberFormat));
+            objIniFile.IniWriteValue("FileInformation", "Version", INI_FILE_VERSION.ToString(CultureInfo.GetCultureInfo(NUMBER_FORMAT_CULTURE).NumberFormat));
 
             int iStratSectionCounter = 1;
             foreach (CWToleranceFeature objFeature in m_ToleranceFeatureSettingsList)
@@ -145,8 +145,8 @@ namespace CWTBMTolerance
                     objIniFile.IniWriteValue(strSection, "FeatureSubType", iFeatSubType.ToString());
                     objIniFile.IniWriteValue(strSection, "FeatureShapeType", iFeatShapeType.ToString());
                     objIniFile.IniWriteValue(strSection, "FeatureCatalog", iFeatCatalog.ToString());
-                    objIniFile.IniWriteValue(strSection, "LowerTolaranceRange", (dLowerTolRange / m_dConversionFactor).ToString(CultureInfo.GetCultureInfo(DECIMAL_SEPERATOR).NumberFormat));
-                    objIniFile.IniWriteValue(strSection, "UpperTolaranceRange", (dUpperTolRange / m_dConversionFactor).ToString(CultureInfo.GetCultureInfo(DECIMAL_SEPERATOR).NumberFormat));
+                    objIniFile.IniWriteValue(strSection, "LowerTolaranceRange", (dLowerTolRange / m_dConversionFactor).ToString(CultureInfo.GetCultureInfo(NUMBER_FORMAT_CULTURE).NumberFormat));
+                    objIniFile.IniWriteValue(strSection, "UpperTolaranceRange", (dUpperTolRange / m_dConversionFactor).ToString(CultureInfo.GetCultureInfo(NUMBER_FORMAT_CULTURE).NumberFormat));
                     objIniFile.IniWriteValue(strSection, "UnderSizeStrategy", strUnderSize);
                     objIniFile.IniWriteValue(strSection, "NominalStrategy", strNominal);
                     objIniFile.IniWriteValue(strSection, "OverSizeStrategy", strOverSize);
@@ -190,8 +190,8 @@ namespace CWTBMTolerance
             Int32.TryParse(objIniFile.IniReadValue(strSection, "FeatureCatalog"), out iFeatureCatalogType);
 
             double dLowerTolRange = 0, dUpperTolRange = 0;
-            Double.TryParse(objIniFile.IniReadValue(strSection, "LowerTolaranceRange"), NumberStyles.Number, CultureInfo.GetCultureInfo(DECIMAL_SEPERATOR).NumberFormat, out dLowerTolRange);
-            Double.TryParse(objIniFile.IniReadValue(strSection, "UpperTolaranceRange"), NumberStyles.Number, CultureInfo.GetCultureInfo(DECIMAL_SEPERATOR).NumberFormat, out dUpperTolRange);
+            Double.TryParse(objIniFile.IniReadValue(strSection, "LowerTolaranceRange"), NumberStyles.Number, CultureInfo.GetCultureInfo(NUMBER_FORMAT_CULTURE).NumberFormat, out dLowerTolRange);
+            Double.TryParse(objIniFile.IniReadValue(strSection, "UpperTolaranceRange"), NumberStyles.Number, CultureInfo.GetCultureInfo(NUMBER_FORMAT_CULTURE).NumberFormat, out dUpperTolRange);
 
             CWStrategy objStrategy = new CWStrategy(objIniFile.IniReadValue(strSection, "UnderSizeStrategy"),
                 objIniFile.IniReadValue(strSection, "NominalStrategy"), objIniFile.IniReadValue(strSection, "OverSizeStrategy"));
