@@ -248,7 +248,7 @@ namespace CWTBMMultisurface
               string strSection = "MULTISURFACEFEAT" + nCount;
              CWSurfaceFinishRange objSFRange = objMSCondition.GetSFRange();
              double dLowerSurfaceFinish =  objSFRange.GetLowerSF() / m_dConversionFactor;
-             double dUpperSurfaceFinish =  objSFRange.GetUpperSF() / m_dConversionFactor; ;
+             double dUpperSurfaceFinish =  objSFRange.GetUpperSF() / m_dConversionFactor;
 
              double dColorR = 0;
              double dColorG = 0;

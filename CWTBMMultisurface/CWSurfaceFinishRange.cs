@@ -55,8 +55,7 @@ namespace CWTBMMultisurface
           // Example: the range 0.8–1.6 contains both 0.8 and 1.6, so a value on a shared boundary
           // is in both neighbouring ranges.
           bool bIsInRange = (dRoughnessVal >= m_dLowerSurfaceFinish) 
-                             && (dRoughnessVal <= m_dUpperSurfaceFinish) 
-                             ? true : false;
+                             && (dRoughnessVal <= m_dUpperSurfaceFinish);
 
          return bIsInRange;
       }//<--End method-->
