@@ -86,8 +86,7 @@ namespace CWTBMMultisurface
                    // is stored on the manager across reads.
                    if(m_dFileVersion == 0.0)
                    {
-                        string strFeatureName = "";
-                        strFeatureName = objIniFile.IniReadValue("StrategyCondition1", "FeatureCatalog");
+                        string strFeatureName = objIniFile.IniReadValue("StrategyCondition1", "FeatureCatalog");
                         if(strFeatureName == ""){
                             m_dFileVersion = 1.0;
                         }
