@@ -40,11 +40,6 @@ namespace CWTBMMultisurface
            m_dFileVersion = 0.0;
       }//<--End method-->
 
-      private CWMultiSurfaceFeature GetMultiSurfaceSettingFeature()
-      {
-          return m_MultiSurfaceSettingFeature;
-      }//<--End method-->
-
       public void ReadIniFile()
       {
           IniFile objIniFile = new IniFile(m_strMSSettingConditionINI);
@@ -197,7 +192,7 @@ namespace CWTBMMultisurface
                                           dColorR, dColorG, dColorB);
               if (objMSCondition == null) { return; }
 
-              CWMultiSurfaceFeature objSettingsFeature = GetMultiSurfaceSettingFeature();
+              CWMultiSurfaceFeature objSettingsFeature = GetMSSettingFeature();
               if (objSettingsFeature == null)
               {
                   m_MultiSurfaceSettingFeature = new CWMultiSurfaceFeature();
