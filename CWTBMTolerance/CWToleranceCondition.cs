@@ -135,7 +135,7 @@ namespace CWTBMTolerance
 
         int GetNominalPMICount()
         {
-            int nUnderSizedPMICount = 0;
+            int nNominalPMICount = 0;
             foreach (CWFeatureTolerancePMIData objFeatureWithPMIData in m_FeatureTolerancePMIDataList)
             {
                 if (null == objFeatureWithPMIData)
@@ -145,15 +145,15 @@ namespace CWTBMTolerance
 
                 if (0 == objFeatureWithPMIData.GetToleranceMean())
                 {
-                    nUnderSizedPMICount++;
+                    nNominalPMICount++;
                 }
             }
-            return nUnderSizedPMICount;
+            return nNominalPMICount;
         }
 
         int GetOverSizePMICount()
         {
-            int nUnderSizedPMICount = 0;
+            int nOverSizedPMICount = 0;
             foreach (CWFeatureTolerancePMIData objFeatureWithPMIData in m_FeatureTolerancePMIDataList)
             {
                 if (null == objFeatureWithPMIData)
@@ -163,10 +163,10 @@ namespace CWTBMTolerance
 
                 if (0 < objFeatureWithPMIData.GetToleranceMean())
                 {
-                    nUnderSizedPMICount++;
+                    nOverSizedPMICount++;
                 }
             }
-            return nUnderSizedPMICount;
+            return nOverSizedPMICount;
         }
 
         /// <summary>
