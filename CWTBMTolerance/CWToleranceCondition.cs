@@ -234,14 +234,14 @@ namespace CWTBMTolerance
         /// </summary>
         /// <param name="objFeatureTolerancePMIData"></param>
         /// <returns></returns>
-        internal bool IsTolarnaceRangeInLimit(CWFeatureTolerancePMIData objFeatureTolerancePMIData)
+        internal bool IsToleranceRangeInLimit(CWFeatureTolerancePMIData objFeatureTolerancePMIData)
         {
-            bool bIsTolarnaceRangeInLimit = false;
+            bool bIsToleranceRangeInLimit = false;
             double dToleranceRange = objFeatureTolerancePMIData.GetToleranceRange();
             // Both limits are inclusive, so a range equal to a boundary shared by two adjacent
             // bands falls into either one.
-            bIsTolarnaceRangeInLimit = m_ToleranceRangeLimit.IsToleranceRangeInLimit(dToleranceRange);
-            return bIsTolarnaceRangeInLimit;
+            bIsToleranceRangeInLimit = m_ToleranceRangeLimit.IsToleranceRangeInLimit(dToleranceRange);
+            return bIsToleranceRangeInLimit;
         }
 
         /// <summary>

@@ -239,7 +239,7 @@ namespace CWTBMTolerance
                     // for its bands.
                     if ((int)m_FeatureDefinition.GetFeatureIndex() == nPMIFeatureType)
                     {
-                        if (objCondition.IsTolarnaceRangeInLimit(objFeatureWithPMIData))
+                        if (objCondition.IsToleranceRangeInLimit(objFeatureWithPMIData))
                         {
                             bTolRangeMatchFound = true;
                             objCondition.AddCWFeatureTolerancePMIData(objFeatureWithPMIData);
