@@ -73,7 +73,7 @@ namespace CWTBMTolerance
         {
             StringCollection objStrategyList = new StringCollection();
 
-            FeatureIndex_e featureIndex = (FeatureIndex_e)GetFeatureType();
+            FeatureIndex_e featureIndex = m_FeatureDefinition.GetFeatureIndex();
 
             CWSyvaLiaTBMManager objCWTBMManager = CWSyvaLiaTBMManager.GetInstance();
             objCWTBMManager.GetAllFeatureStrategies(featureIndex, objStrategyList);
@@ -82,7 +82,7 @@ namespace CWTBMTolerance
 
         public string GetDefaultStrategyNameOfFeature()
         {
-            FeatureIndex_e featureIndex = (FeatureIndex_e)GetFeatureType();
+            FeatureIndex_e featureIndex = m_FeatureDefinition.GetFeatureIndex();
             CWSyvaLiaTBMManager objCWTBMManager = CWSyvaLiaTBMManager.GetInstance();
             m_strDefaultStrategy = objCWTBMManager.GetFeatureDefaultStrategy(featureIndex);
             return m_strDefaultStrategy;
