@@ -311,12 +311,12 @@ namespace CWTBMTolerance
         /// <param name="dConversionFactor"></param>
         internal void ProcessMachineToMean(double dConversionFactor)
         {
-            // Bands with no features are skipped.
             if (null == m_ToleranceConditionList || 0 == m_ToleranceConditionList.Count)
                 return;
 
             foreach (CWToleranceCondition objCondition in m_ToleranceConditionList)
             {
+                // Bands with no features are skipped.
                 // Throws on a null band, unlike the other loops, which skip nulls.
                 if (0 == objCondition.GetPMICount())
                     continue;
