@@ -22,11 +22,6 @@ namespace CWClient
         CW_OBROUND_POCKET_FEATURE,
         CW_OBROUND_BOSS_FEATURE,
         CW_MULTISURFACE_FEATURE,
-        CW_UNKNOWN_FEATURE,
-
-        // The ISO 286 part names its two kinds of fit: the hole, and the shaft that the
-        // "slot" definition 1/3/2/9 describes, which is the circular boss.
-        HOLE_FEATURE = CW_HOLE_FEATURE,
-        SLOT_FEATURE = CW_CIRCULAR_BOSS_FEATURE
+        CW_UNKNOWN_FEATURE
     }
 }

@@ -75,14 +75,14 @@ namespace CWTBMISO286
         /// </summary>
         private void InitDefaultSettingList()
         {
-            CWFeatureDefinition featDef = GetFeatureDefinition(FeatureIndex_e.HOLE_FEATURE);
+            CWFeatureDefinition featDef = GetFeatureDefinition(FeatureIndex_e.CW_HOLE_FEATURE);
             if (featDef != null)
             {
                 CWISO286Feature featISO = new CWISO286Feature(featDef);
                 m_ISO286FeatureSettingsList.Add(featISO);
             }
 
-            featDef = GetFeatureDefinition(FeatureIndex_e.SLOT_FEATURE );
+            featDef = GetFeatureDefinition(FeatureIndex_e.CW_CIRCULAR_BOSS_FEATURE);
             if (featDef != null)
             {
                 CWISO286Feature featISO = new CWISO286Feature(featDef);
@@ -450,7 +450,7 @@ namespace CWTBMISO286
             String strAppVersionSection = "FileInformation";
             try
             {
-                objIniFile.IniWriteValue(strAppVersionSection, "Version", CWISO286ManagerConstants.INI_FILE_VIERSION.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat));
+                objIniFile.IniWriteValue(strAppVersionSection, "Version", CWISO286ManagerConstants.INI_FILE_VERSION.ToString(CultureInfo.GetCultureInfo("en-US").NumberFormat));
             }
             catch (System.Exception)
             {
@@ -636,13 +636,13 @@ namespace CWTBMISO286
             int iFeatureType = -1, iFeatureSubType = -1, iFeatureShapeType = -1, iFeatureCatalogType = -1;
             switch (eFeatureIndex)
             {
-                case FeatureIndex_e.HOLE_FEATURE:
+                case FeatureIndex_e.CW_HOLE_FEATURE:
                     iFeatureType = (int)CWFeatType_e.CW_FEAT_TYPE_MILL;
                     iFeatureSubType = (int)CWVolumeType_e.CW_HOLE_VOLUME;
                     iFeatureShapeType = (int)CWShapeType_e.CW_CIRCULAR_SHAPE;
                     iFeatureCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
                     break;
-                case FeatureIndex_e.SLOT_FEATURE:
+                case FeatureIndex_e.CW_CIRCULAR_BOSS_FEATURE:
                     iFeatureType = (int)CWFeatType_e.CW_FEAT_TYPE_MILL;
                     iFeatureSubType = (int)CWVolumeType_e.CW_BOSS_VOLUME;
                     iFeatureShapeType = (int)CWShapeType_e.CW_CIRCULAR_SHAPE;

@@ -5,6 +5,6 @@ namespace CWTBMISO286
     /// </summary>
     static public class CWISO286ManagerConstants
     {
-        public const double INI_FILE_VIERSION = 2.2;
+        public const double INI_FILE_VERSION = 2.2;
     }
 }
