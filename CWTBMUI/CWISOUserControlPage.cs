@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using CWClient;
 using CWTBMISO286;
 using CWTBMUI.SyvaLiaTBMUtils;
 using CWTBMUtils;
@@ -11,50 +12,6 @@ using CWTBMUtils;
 
 namespace CWTBMUI
 {
-    /// <summary>
-    /// Values are cast directly from GetFeatureType(), so each member's position must match the
-    /// integer that call returns. Reordering or inserting members changes which name and image a
-    /// feature gets.
-    /// </summary>
-    enum FeatureIndex_e : int
-    {
-        CW_HOLE_FEATURE,
-        CW_COUNTERSINK_HOLE_FEATURE,
-        CW_COUNTERBORE_HOLE_FEATURE,
-        CW_RECTANGULAR_POCKET_FEATURE,
-        CW_CIRCULAR_POCKET_FEATURE,
-        CW_IREGULAR_WRAPPED_POCKET_FEATURE,
-        CW_RECTANGULAR_SLOT_FEATURE,
-        CW_IRREGULAR_WRAPPED_SLOT_FEATURE,
-        CW_RECTANGULAR_CORNER_SLOT_FEATURE,
-        CW_IRREGULAR_CORNER_SLOT_FEATURE,
-        CW_CIRCULAR_BOSS_FEATURE,
-        CW_IRREGULAR_WRAPPED_PERIMETER_BOSS_FEATURE,
-        CW_RECTANGULAR_BOSS_FEATURE,
-        CW_OBROUND_POCKET_FEATURE,
-        CW_OBROUND_BOSS_FEATURE,
-        CW_MULTISURFACE_FEATURE
-    }
-
-    enum FetureIndex : int
-    {
-        CW_HOLE_FEATURE,
-        CW_COUNTERSINK_HOLE_FEATURE,
-        CW_COUNTERBORE_HOLE_FEATURE,
-        CW_RECTANGULAR_POCKET_FEATURE,
-        CW_CIRCULAR_POCKET_FEATURE,
-        CW_IREGULAR_WRAPPED_POCKET_FEATURE,
-        CW_RECTANGULAR_SLOT_FEATURE,
-        CW_IRREGULAR_WRAPPED_SLOT_FEATURE,
-        CW_RECTANGULAR_CORNER_SLOT_FEATURE,
-        CW_IRREGULAR_CORNER_SLOT_FEATURE,
-        CW_CIRCULAR_BOSS_FEATURE,
-        CW_IRREGULAR_WRAPPED_PERIMETER_BOSS_FEATURE,
-        CW_RECTANGULAR_BOSS_FEATURE,
-        CW_OBROUND_POCKET_FEATURE,
-        CW_OBROUND_BOSS_FEATURE,
-        CW_MULTISURFACE_FEATURE
-    }
     /// <summary>
     /// Page that lists recognised features and their ISO 286 conditions. In settings mode it lists
     /// every condition. In run mode it lists the conditions found in the part, with their PMI

@@ -5,10 +5,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using CWClient;
 using CWTBMUtils;
 using CWTBMTolerance;
 using CWTBMISO286;
-using CWTBMUI;
 
 namespace CWTBMUI
 {
