@@ -214,10 +214,10 @@ namespace CWTBMUI
         }
        
         /// <summary>
-        /// Wired to ColumnWidthChanging, so the embedded cell controls are resized to the width
-        /// that is about to apply.
+        /// The embedded cell controls are resized to the width that is about to apply, while the
+        /// column is still being dragged.
         /// </summary>
-        private void isoFeatureConditionsListViewEx_ColumnWidthChanged(Object sender, ColumnWidthChangingEventArgs e)
+        private void isoFeatureConditionsListViewEx_ColumnWidthChanging(Object sender, ColumnWidthChangingEventArgs e)
         {
             isoFeatureConditionsListViewEx.UpdateListSubControlSize(e.NewWidth);
         }
@@ -571,7 +571,7 @@ namespace CWTBMUI
             this.isoFeatureConditionsListViewEx.UseCompatibleStateImageBehavior = false;
             this.isoFeatureConditionsListViewEx.View = System.Windows.Forms.View.Details;
             this.isoFeatureConditionsListViewEx.SelectedIndexChanged += new System.EventHandler(this.isoFeatureConditionsListViewEx_SelectedIndexChanged);
-            this.isoFeatureConditionsListViewEx.ColumnWidthChanging += new ColumnWidthChangingEventHandler(this.isoFeatureConditionsListViewEx_ColumnWidthChanged);
+            this.isoFeatureConditionsListViewEx.ColumnWidthChanging += new ColumnWidthChangingEventHandler(this.isoFeatureConditionsListViewEx_ColumnWidthChanging);
             this.isoFeatureConditionsListViewEx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.isoFeatureConditionsListViewEx_KeyDown);
             // 
             // EditButton

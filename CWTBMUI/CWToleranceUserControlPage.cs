@@ -440,10 +440,9 @@ namespace CWTBMUI
             UpdateFeatureConditon();
         }
 
-        private void m_FeatureConditionListViewCtrl_ColumnWidthChanged(object sender, ColumnWidthChangingEventArgs e)
+        private void m_FeatureConditionListViewCtrl_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e)
         {
-            // This is wired to ColumnWidthChanging, so the embedded editors resize to the new
-            // width while the drag is still in progress.
+            // The embedded editors resize to the new width while the drag is still in progress.
             m_FeatureConditionListViewCtrl.UpdateListSubControlSize(e.NewWidth);
         }
 
@@ -625,7 +624,7 @@ namespace CWTBMUI
             this.m_FeatureConditionListViewCtrl.TabIndex = 1;
             this.m_FeatureConditionListViewCtrl.UseCompatibleStateImageBehavior = false;
             this.m_FeatureConditionListViewCtrl.View = System.Windows.Forms.View.Details;
-            this.m_FeatureConditionListViewCtrl.ColumnWidthChanging += new System.Windows.Forms.ColumnWidthChangingEventHandler(this.m_FeatureConditionListViewCtrl_ColumnWidthChanged);
+            this.m_FeatureConditionListViewCtrl.ColumnWidthChanging += new System.Windows.Forms.ColumnWidthChangingEventHandler(this.m_FeatureConditionListViewCtrl_ColumnWidthChanging);
             this.m_FeatureConditionListViewCtrl.ItemSelectionChanged += new System.Windows.Forms.ListViewItemSelectionChangedEventHandler(this.m_FeatureConditionListViewCtrl_ItemSelectionChanged);
             this.m_FeatureConditionListViewCtrl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.m_FeatureConditionListViewCtrl_KeyDown);
             // 

@@ -43,7 +43,7 @@ namespace CWTBMUI
         CWToleranceUserControlPage m_ToleranceUserControlPageINCH;
         CWToleranceUserControlPage m_ToleranceUserControlPageMM;
         CWISOUserControlPage m_ISOUserControlPage;
-        CWMultiSurfaceUserControlPage m_MultiSurfaceUserTabControl;
+        CWMultiSurfaceUserControlPage m_MultiSurfaceUserControlPage;
         Button button1;
         HelpProvider helpProvider1;
         IContainer components = null;
@@ -264,7 +264,7 @@ namespace CWTBMUI
                 m_ToleranceUserControlPageINCH.UpdateSettingsGlobalData();
                 m_ToleranceUserControlPageMM.UpdateSettingsGlobalData();
                 m_ISOUserControlPage.UpdateSettingsGlobalData();
-                m_MultiSurfaceUserTabControl.UpdateSettingsGlobalData();
+                m_MultiSurfaceUserControlPage.UpdateSettingsGlobalData();
             }
             else if (m_eTBM_Current_Mode == SyvaLiaTBMUtils.TBMAutomationMode.TBM_MODE_RUN)
             {
@@ -318,7 +318,7 @@ namespace CWTBMUI
 
 
             if (DoMultisurfaceFeatures)
-                m_MultiSurfaceUserTabControl.UpdateRunGlobalData(bDoMSColor, DoAFR);
+                m_MultiSurfaceUserControlPage.UpdateRunGlobalData(bDoMSColor, DoAFR);
 
             if (DoTolerance)
             {
@@ -521,7 +521,7 @@ namespace CWTBMUI
         {           
             m_ToleranceUserControlPageINCH = new CWTBMUI.CWToleranceUserControlPage(false, m_eTBM_Current_Mode, m_CWUtilsMngr); 
             m_ToleranceUserControlPageMM = new CWTBMUI.CWToleranceUserControlPage(true, m_eTBM_Current_Mode, m_CWUtilsMngr);           
-            m_MultiSurfaceUserTabControl = new CWTBMUI.CWMultiSurfaceUserControlPage(m_eTBM_Current_Mode, m_CWUtilsMngr);
+            m_MultiSurfaceUserControlPage = new CWTBMUI.CWMultiSurfaceUserControlPage(m_eTBM_Current_Mode, m_CWUtilsMngr);
             m_ISOUserControlPage = new CWTBMUI.CWISOUserControlPage(m_eTBM_Current_Mode, m_CWUtilsMngr);
 
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
@@ -784,7 +784,7 @@ namespace CWTBMUI
             // 
             // m_MultiSurfaceTabPage
             // 
-            this.m_MultiSurfaceTabPage.Controls.Add(this.m_MultiSurfaceUserTabControl);
+            this.m_MultiSurfaceTabPage.Controls.Add(this.m_MultiSurfaceUserControlPage);
             this.m_MultiSurfaceTabPage.Location = new System.Drawing.Point(4, 22);
             this.m_MultiSurfaceTabPage.Name = "m_MultiSurfaceTabPage";
             this.m_MultiSurfaceTabPage.Padding = new System.Windows.Forms.Padding(3);
