@@ -35,11 +35,6 @@ namespace CWTBMUI
         Button about;
         Button CloseBtn;
         Button btnOK;
-        Label label2;
-        Label label3;
-        ListView isoFeaturesListView;
-        ListView isoDesignationsListView;
-        ListView surfaceFinishFeaturesListView;
         CWToleranceUserControlPage m_ToleranceUserControlPageINCH;
         CWToleranceUserControlPage m_ToleranceUserControlPageMM;
         CWISOUserControlPage m_ISOUserControlPage;
@@ -542,12 +537,7 @@ namespace CWTBMUI
             m_ToleranceRangeTabPageMM = new TabPage();
             m_ToleranceRangeTabPageINCH = new TabPage();            
             m_ISO286TabPage = new TabPage();
-            label2 = new System.Windows.Forms.Label();
-            isoDesignationsListView = new System.Windows.Forms.ListView();
-            isoFeaturesListView = new System.Windows.Forms.ListView();
             m_MultiSurfaceTabPage = new TabPage();
-            label3 = new System.Windows.Forms.Label();
-            surfaceFinishFeaturesListView = new System.Windows.Forms.ListView();
             CloseBtn = new System.Windows.Forms.Button();
             btnOK = new System.Windows.Forms.Button();
             about = new System.Windows.Forms.Button();
@@ -763,24 +753,6 @@ namespace CWTBMUI
             this.m_ISO286TabPage.TabIndex = 2;
             this.m_ISO286TabPage.Text = "ISO 286";
             this.m_ISO286TabPage.UseVisualStyleBackColor = true;
-            // 
-            // label3
-            // 
-            label3.AutoSize = true;
-            label3.Location = new System.Drawing.Point(6, 7);
-            label3.Name = "label3";
-            label3.Size = new System.Drawing.Size(173, 13);
-            label3.TabIndex = 10;
-            label3.Text = "Surface finish available in this part :";
-            // 
-            // surfaceFinishFeaturesListView
-            // 
-            surfaceFinishFeaturesListView.Location = new System.Drawing.Point(9, 26);
-            surfaceFinishFeaturesListView.Name = "surfaceFinishFeaturesListView";
-            surfaceFinishFeaturesListView.Size = new System.Drawing.Size(443, 462);
-            surfaceFinishFeaturesListView.TabIndex = 9;
-            surfaceFinishFeaturesListView.UseCompatibleStateImageBehavior = false;
-
             // 
             // m_MultiSurfaceTabPage
             // 
