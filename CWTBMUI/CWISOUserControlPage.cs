@@ -25,7 +25,7 @@ namespace CWTBMUI
 
         // Page Controls
         //
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label m_labelDesignations;
         private CWListViewEx isoFeatureConditionsListViewEx;
         private System.Windows.Forms.ListView isoFeaturesListView;
 
@@ -60,7 +60,7 @@ namespace CWTBMUI
             {
                 // The label and the recognise button only make sense for a part being run, so
                 // settings mode hides them.
-                label2.Hide();
+                m_labelDesignations.Hide();
                 m_RecognizeFeaturesBtn.Hide();
             }
             // Called after the buttons are hidden. Filling the list selects the first feature,
@@ -523,7 +523,7 @@ namespace CWTBMUI
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CWISOUserControlPage));
-            this.label2 = new System.Windows.Forms.Label();
+            this.m_labelDesignations = new System.Windows.Forms.Label();
             this.isoFeatureConditionsListViewEx = new CWListViewEx();
             this.isoFeaturesListView = new System.Windows.Forms.ListView();
             this.EditButton = new System.Windows.Forms.Button();
@@ -531,14 +531,14 @@ namespace CWTBMUI
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.SuspendLayout();
             // 
-            // label2
+            // m_labelDesignations
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(8, 107);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(210, 13);
-            this.label2.TabIndex = 10;
-            this.label2.Text = "ISO 286 designations available in this part :";
+            this.m_labelDesignations.AutoSize = true;
+            this.m_labelDesignations.Location = new System.Drawing.Point(8, 107);
+            this.m_labelDesignations.Name = "m_labelDesignations";
+            this.m_labelDesignations.Size = new System.Drawing.Size(210, 13);
+            this.m_labelDesignations.TabIndex = 10;
+            this.m_labelDesignations.Text = "ISO 286 designations available in this part :";
             // 
             // isoFeaturesListView
             // 
@@ -609,7 +609,7 @@ namespace CWTBMUI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.EditButton);
             this.Controls.Add(this.m_RecognizeFeaturesBtn);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.m_labelDesignations);
             this.Controls.Add(this.isoFeatureConditionsListViewEx);
             this.Controls.Add(this.isoFeaturesListView);
             this.Name = "CWISOUserControlPage";

@@ -21,8 +21,8 @@ namespace CWTBMUI
         TabPage m_ToleranceRangeTabPageINCH;
         TabPage m_ISO286TabPage;
         TabPage m_MultiSurfaceTabPage;
-        GroupBox groupBox1;
-        GroupBox groupBox2;
+        GroupBox gbOptions;
+        GroupBox gbRunProcess;
         CheckBox cbMultisurfaceFeatColor;
         CheckBox cbMultisurfaceFeat;
         CheckBox cbISO286;
@@ -39,7 +39,7 @@ namespace CWTBMUI
         CWToleranceUserControlPage m_ToleranceUserControlPageMM;
         CWISOUserControlPage m_ISOUserControlPage;
         CWMultiSurfaceUserControlPage m_MultiSurfaceUserControlPage;
-        Button button1;
+        Button btnHelp;
         HelpProvider helpProvider1;
         IContainer components = null;
         #endregion        
@@ -447,7 +447,7 @@ namespace CWTBMUI
             ShowHelp();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnHelp_Click(object sender, EventArgs e)
         {
             ShowHelp();
         }
@@ -522,12 +522,12 @@ namespace CWTBMUI
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
             m_MainFormTabControl = new TabControl();
             m_RunTabPage = new TabPage();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.gbRunProcess = new System.Windows.Forms.GroupBox();
             this.cbGTP = new System.Windows.Forms.CheckBox();
             this.cbSortOp = new System.Windows.Forms.CheckBox();
             this.cbGOP = new System.Windows.Forms.CheckBox();
             this.cbAFR = new System.Windows.Forms.CheckBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.gbOptions = new System.Windows.Forms.GroupBox();
             this.cbMachineToMean = new System.Windows.Forms.CheckBox();
             this.cbMultisurfaceFeatColor = new System.Windows.Forms.CheckBox();
             this.cbMultisurfaceFeat = new System.Windows.Forms.CheckBox();
@@ -541,12 +541,12 @@ namespace CWTBMUI
             CloseBtn = new System.Windows.Forms.Button();
             btnOK = new System.Windows.Forms.Button();
             about = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnHelp = new System.Windows.Forms.Button();
             this.helpProvider1 = new System.Windows.Forms.HelpProvider();
             m_MainFormTabControl.SuspendLayout();
             m_RunTabPage.SuspendLayout();
-            this.groupBox2.SuspendLayout();
-            this.groupBox1.SuspendLayout();            
+            this.gbRunProcess.SuspendLayout();
+            this.gbOptions.SuspendLayout();            
             m_ISO286TabPage.SuspendLayout();            
             m_MultiSurfaceTabPage.SuspendLayout();
             SuspendLayout();
@@ -570,8 +570,8 @@ namespace CWTBMUI
             // 
             // m_RunTabPage
             // 
-            this.m_RunTabPage.Controls.Add(this.groupBox2);
-            this.m_RunTabPage.Controls.Add(this.groupBox1);
+            this.m_RunTabPage.Controls.Add(this.gbRunProcess);
+            this.m_RunTabPage.Controls.Add(this.gbOptions);
             this.m_RunTabPage.Location = new System.Drawing.Point(4, 22);
             this.m_RunTabPage.Name = "m_RunTabPage";
             this.m_RunTabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -580,18 +580,18 @@ namespace CWTBMUI
             this.m_RunTabPage.Text = "Run";
             this.m_RunTabPage.UseVisualStyleBackColor = true;
             // 
-            // groupBox2
+            // gbRunProcess
             // 
-            this.groupBox2.Controls.Add(this.cbGTP);
-            this.groupBox2.Controls.Add(this.cbSortOp);
-            this.groupBox2.Controls.Add(this.cbGOP);
-            this.groupBox2.Controls.Add(this.cbAFR);
-            this.groupBox2.Location = new System.Drawing.Point(18, 176);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(426, 169);
-            this.groupBox2.TabIndex = 1;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Run following process";
+            this.gbRunProcess.Controls.Add(this.cbGTP);
+            this.gbRunProcess.Controls.Add(this.cbSortOp);
+            this.gbRunProcess.Controls.Add(this.cbGOP);
+            this.gbRunProcess.Controls.Add(this.cbAFR);
+            this.gbRunProcess.Location = new System.Drawing.Point(18, 176);
+            this.gbRunProcess.Name = "gbRunProcess";
+            this.gbRunProcess.Size = new System.Drawing.Size(426, 169);
+            this.gbRunProcess.TabIndex = 1;
+            this.gbRunProcess.TabStop = false;
+            this.gbRunProcess.Text = "Run following process";
             // 
             // cbGTP
             // 
@@ -641,20 +641,20 @@ namespace CWTBMUI
             this.cbAFR.Text = "Automatic Feature Recognition";
             this.cbAFR.UseVisualStyleBackColor = true;
             // 
-            // groupBox1
+            // gbOptions
             // 
-            this.groupBox1.Controls.Add(this.cbISO286);
-            this.groupBox1.Controls.Add(this.cbMachineToMean);
-            this.groupBox1.Controls.Add(this.cbMultisurfaceFeatColor);
-            this.groupBox1.Controls.Add(this.cbMultisurfaceFeat);
-            this.groupBox1.Controls.Add(this.cbTolerance);
-            this.groupBox1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.groupBox1.Location = new System.Drawing.Point(18, 16);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(426, 144);
-            this.groupBox1.TabIndex = 0;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Options";
+            this.gbOptions.Controls.Add(this.cbISO286);
+            this.gbOptions.Controls.Add(this.cbMachineToMean);
+            this.gbOptions.Controls.Add(this.cbMultisurfaceFeatColor);
+            this.gbOptions.Controls.Add(this.cbMultisurfaceFeat);
+            this.gbOptions.Controls.Add(this.cbTolerance);
+            this.gbOptions.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.gbOptions.Location = new System.Drawing.Point(18, 16);
+            this.gbOptions.Name = "gbOptions";
+            this.gbOptions.Size = new System.Drawing.Size(426, 144);
+            this.gbOptions.TabIndex = 0;
+            this.gbOptions.TabStop = false;
+            this.gbOptions.Text = "Options";
             // 
             // cbMachineToMean
             // 
@@ -797,19 +797,19 @@ namespace CWTBMUI
             about.UseVisualStyleBackColor = true;
             about.Click += new System.EventHandler(this.about_Click);
             // 
-            // button1
+            // btnHelp
             // 
-            this.helpProvider1.SetHelpKeyword(this.button1, "");
-            this.helpProvider1.SetHelpNavigator(this.button1, System.Windows.Forms.HelpNavigator.Topic);
-            this.helpProvider1.SetHelpString(this.button1, "");
-            this.button1.Location = new System.Drawing.Point(403, 576);
-            this.button1.Name = "button1";
-            this.helpProvider1.SetShowHelp(this.button1, true);
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 12;
-            this.button1.Text = "Help";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.helpProvider1.SetHelpKeyword(this.btnHelp, "");
+            this.helpProvider1.SetHelpNavigator(this.btnHelp, System.Windows.Forms.HelpNavigator.Topic);
+            this.helpProvider1.SetHelpString(this.btnHelp, "");
+            this.btnHelp.Location = new System.Drawing.Point(403, 576);
+            this.btnHelp.Name = "btnHelp";
+            this.helpProvider1.SetShowHelp(this.btnHelp, true);
+            this.btnHelp.Size = new System.Drawing.Size(75, 23);
+            this.btnHelp.TabIndex = 12;
+            this.btnHelp.Text = "Help";
+            this.btnHelp.UseVisualStyleBackColor = true;
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // helpProvider1
             // 
@@ -823,7 +823,7 @@ namespace CWTBMUI
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(484, 605);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnHelp);
             this.Controls.Add(this.about);
             Controls.Add(CloseBtn);
             Controls.Add(btnOK);
@@ -841,10 +841,10 @@ namespace CWTBMUI
             Load += new EventHandler(this.MainForm_Load);
             m_MainFormTabControl.ResumeLayout(false);
             this.m_RunTabPage.ResumeLayout(false);
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.gbRunProcess.ResumeLayout(false);
+            this.gbRunProcess.PerformLayout();
+            this.gbOptions.ResumeLayout(false);
+            this.gbOptions.PerformLayout();
             m_ISO286TabPage.ResumeLayout(false);
             m_ISO286TabPage.PerformLayout();            
             m_MultiSurfaceTabPage.ResumeLayout(false);

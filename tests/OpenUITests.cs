@@ -87,7 +87,7 @@ namespace CWTBMUI.Tests
                 Dialogs.Settings(objForm =>
                 {
                     Dialogs.Find<TabControl>(objForm, "m_MainFormTabControl").SelectedTab = Dialogs.Find<TabPage>(objForm, "m_ISO286TabPage");
-                    Dialogs.Find<Button>(objForm, "button1").PerformClick();
+                    Dialogs.Find<Button>(objForm, "btnHelp").PerformClick();
                 });
                 for (int i = 0; i < 50 && File.ReadAllLines(strRecord).Length < 2; i++)
                     Thread.Sleep(100);
