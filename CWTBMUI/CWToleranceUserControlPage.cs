@@ -193,8 +193,7 @@ namespace CWTBMUI
             if (listCondition.Count == 0)
                 return;
 
-            StringCollection strListofStrategies = new System.Collections.Specialized.StringCollection();
-            strListofStrategies = objToleranceFeature.GetStrategyList();
+            StringCollection strListofStrategies = objToleranceFeature.GetStrategyList();
 
             // Only non-null conditions get a row, so iRowIndex counts the rows actually added, not
             // the positions in listCondition.
@@ -230,12 +229,9 @@ namespace CWTBMUI
             else
                 sToleranceRange = objToleranceCondition.GetToleranceRangeString(m_objToleranceRangeManager.GetConvFactor());
 
-            string sUndersizeStrategy;
-            string sNominalStrategy;
-            string sOversizeStrategy;
-            sUndersizeStrategy = "";
-            sNominalStrategy = "";
-            sOversizeStrategy = "";
+            string sUndersizeStrategy = "";
+            string sNominalStrategy = "";
+            string sOversizeStrategy = "";
 
             objToleranceCondition.GetStrategyNames(ref sUndersizeStrategy, ref sNominalStrategy, ref sOversizeStrategy);
 
