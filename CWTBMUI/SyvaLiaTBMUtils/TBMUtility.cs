@@ -27,45 +27,45 @@ namespace CWTBMUI.SyvaLiaTBMUtils
 
         public void LaunchTBM_RunForm()
         {
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            Cursor.Current = Cursors.WaitCursor;
 
             // This stays true until MainFormClosed resets it.
             m_bIsMainFormShow = true;
 
             m_objMainForm = new MainForm(TBMAutomationMode.TBM_MODE_RUN);
 
-            IntPtr hWnd = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
+            IntPtr hWnd = Process.GetCurrentProcess().MainWindowHandle;
             // The host's main window becomes the owner, so the form stays above it and minimizes
             // with it.
-            WindowHandle LocalWindow = new WindowHandle(hWnd.ToInt32());
+            WindowHandle objOwnerWindow = new WindowHandle(hWnd.ToInt32());
 
-            ShowMainForm(LocalWindow);
+            ShowMainForm(objOwnerWindow);
         }
 
         public void LaunchTBM_SettingsForm()
         {
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            Cursor.Current = Cursors.WaitCursor;
 
             m_bIsMainFormShow = true;
 
             m_objMainForm = new MainForm(TBMAutomationMode.TBM_MODE_SETTINGS);
 
-            IntPtr hWnd = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
-            WindowHandle LocalWindow = new WindowHandle(hWnd.ToInt32());
+            IntPtr hWnd = Process.GetCurrentProcess().MainWindowHandle;
+            WindowHandle objOwnerWindow = new WindowHandle(hWnd.ToInt32());
 
-            ShowMainForm(LocalWindow);
+            ShowMainForm(objOwnerWindow);
         }
 
         /// <summary>
         /// Without a host main window (handle 0) the form is shown unowned: Mono's Show(owner)
         /// accepts only owners that are its own windows and fails on any other handle.
         /// </summary>
-        private void ShowMainForm(WindowHandle LocalWindow)
+        private void ShowMainForm(WindowHandle objOwnerWindow)
         {
-            if (LocalWindow.Handle == IntPtr.Zero)
+            if (objOwnerWindow.Handle == IntPtr.Zero)
                 m_objMainForm.Show();
             else
-                m_objMainForm.Show(LocalWindow);
+                m_objMainForm.Show(objOwnerWindow);
         }
 
         public void LaunchTBM_AboutSyvaLiaTBM()
