@@ -45,7 +45,7 @@ namespace CWTBMUI
         #endregion        
            
 
-        #region Constructor and Desstructor
+        #region Constructor
         public MainForm(SyvaLiaTBMUtils.TBMAutomationMode eTBM_Mode)
         {
             m_CWUtilsMngr = new CWTBMUtils.CWUtilsManager();
