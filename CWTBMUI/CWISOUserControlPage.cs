@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using CWClient;
 using CWTBMISO286;
@@ -420,10 +419,6 @@ namespace CWTBMUI
                 // current choices.
                 UpdateFeatureConditons();
                 m_ISO286Manager.WriteIniFile();
-            }
-            catch (IOException ex)
-            {
-                MessageBox.Show(ex.Message, Properties.Resources.STR_SW_CAM, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             catch (Exception ex)
             {
