@@ -270,13 +270,11 @@ namespace CWTBMUI
         private void AddISOConditionToListCntrl(CWISO286Condition iFeatCondition)
         {
             string strFeatureDesignation = iFeatCondition.GetDesignation();
-            string strDesignation = "";
             if (TBMAutomationMode.TBM_MODE_RUN == m_eTBMAutomationMode)
             {
                 // In run mode the designation gets its PMI count in parentheses, for example "H7
                 // (2)". A count of 0 also colours the row magenta.
-                strDesignation = " (" + iFeatCondition.GetPMICount() + ")";
-                strFeatureDesignation += strDesignation;
+                strFeatureDesignation += " (" + iFeatCondition.GetPMICount() + ")";
             }
             ListViewItem item = new ListViewItem(strFeatureDesignation);
 

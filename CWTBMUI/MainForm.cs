@@ -111,8 +111,7 @@ namespace CWTBMUI
 
             // Only leaf controls are collected, so containers such as group boxes and tab pages
             // keep their own font. Their children still get the new one.
-            List<Control> all = GetAllControls(this);
-            all.ForEach(k => k.Font = new Font("Segoe UI",8));
+            GetAllControls(this).ForEach(k => k.Font = new Font("Segoe UI",8));
         }
 
         /// <summary>
