@@ -1,8 +1,8 @@
 namespace CWClient
 {
     /// <summary>
-    /// Feature kinds in the order of the dialog's own FeatureIndex_e, which casts these values to
-    /// its enum for names and icons; the unknown kind comes after them.
+    /// Feature kinds. The dialog also uses the values as indexes into its feature images, so the
+    /// unknown kind comes after all the others.
     /// </summary>
     public enum FeatureIndex_e : int
     {
