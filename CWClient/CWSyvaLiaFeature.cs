@@ -306,81 +306,12 @@ namespace CWClient
         }
 
         /// <summary>
-        /// Maps volume type and shape to a catalog number, first match wins; the second pair of
-        /// slot branches repeats earlier conditions, so the corner slot catalogs are never
-        /// returned. Unlisted pairs give 0.
+        /// The catalog number for this feature's volume type and shape, from the table in
+        /// SyvaLiaUtility.GetDefaultFeatureCatalogType.
         /// </summary>
         public int GetFeatureCatalogType()
         {
-            int nFeatCatalogType = 0;
-            int nFeatureSubType = GetFeatureSubType();
-            int nFeatureShapeType = GetFeatureShapeType();
-            // Plain, countersunk and counterbored circular holes all map to the unknown catalog.
-            if (nFeatureSubType == (int)CWVolumeType_e.CW_HOLE_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_HOLECTRSUNK_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_HOLECTRBORE_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_UNKNOWN;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_RECT;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_CIRC;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_IRR;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_SLOT_RECT;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_SLOT_IRR;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_CORNERSLOT_RECT;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_SLOT_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_CORNERSLOT_IRR;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_CIRCULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_CIRC;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_IRREGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_IRR;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_RECTANGULAR_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_RECT;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_POCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_OBROUND_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_PKT_RECT;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_BOSS_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_OBROUND_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_BOSS_RECT;
-            }
-            else if (nFeatureSubType == (int)CWVolumeType_e.CW_OPENPOCKET_VOLUME && nFeatureShapeType == (int)CWShapeType_e.CW_UNKNOWN_SHAPE)
-            {
-                nFeatCatalogType = (int)CWFeatureCatalog_e.CW_FEAT_OPENPKT;
-            }
-            return nFeatCatalogType;
+            return SyvaLiaUtility.GetDefaultFeatureCatalogType(GetFeatureSubType(), GetFeatureShapeType());
         }
 
         /// <summary>

@@ -120,9 +120,9 @@ namespace CWClient
        
 
         /// <summary>
-        /// Same table as CWSyvaLiaFeature.GetFeatureCatalogType for raw values; the two copies
-        /// must change together. The repeated slot branches mean the corner slot catalogs are never
-        /// produced, and unlisted pairs give 0.
+        /// Maps volume type and shape to a catalog number, first match wins; CWSyvaLiaFeature reads
+        /// its own catalog through it. The repeated slot branches mean the corner slot catalogs are
+        /// never produced, and unlisted pairs give 0.
         /// </summary>
         public static int  GetDefaultFeatureCatalogType(int nFeatureSubType, int nFeatureShapeType)
         {
